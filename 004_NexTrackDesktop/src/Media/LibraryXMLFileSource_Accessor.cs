@@ -1,0 +1,89 @@
+namespace NexTrackDesktop.Media
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    
+    
+    /// <summary>
+    /// Shadow of the XML file library source, which loads and saves songs through the FileSource
+    /// path.
+    /// </summary>
+    [ShadowingAttribute("NexTrackDesktop.Media.LibraryXMLFileSource")]
+    public class LibraryXMLFileSource_Accessor : BaseShadow, ILibrarySource_Accessor
+    {
+        
+        protected static PrivateType m_privateType;
+        
+        static LibraryXMLFileSource_Accessor()
+        {
+            // As with the other accessors, the assembly display name must match the build under
+            // test.
+            m_privateType = new PrivateType("NexTrackDesktop, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "NexTrackDesktop.Media.LibraryXMLFileSource");
+        }
+        
+        public LibraryXMLFileSource_Accessor(PrivateObject a) : 
+                base(a)
+        {
+        }
+        
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+        
+        public static LibraryXMLFileSource_Accessor AttachShadow(object a)
+        {
+            return new LibraryXMLFileSource_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("Load@0")]
+        public System.Collections.Generic.IEnumerable<Song> Load()
+        {
+            Type[] a = new Type[0];
+            object[] b = new object[0];
+            // The result is cast to IEnumerable<Song>; if the source returns a lazy sequence,
+            // reading it happens only when the test enumerates it.
+            return ((System.Collections.Generic.IEnumerable<Song>)(m_privateObject.Invoke("Load", a, b)));
+        }
+        
+        [ShadowingAttribute("Save@1")]
+        public void Save(System.Collections.Generic.IEnumerable<Song> songs)
+        {
+            Type[] a = new Type[1];
+            object[] b = new object[1];
+            a[0] = typeof(System.Collections.Generic.IEnumerable<Song>);
+            b[0] = songs;
+            m_privateObject.Invoke("Save", a, b);
+        }
+        
+        /// <summary>
+        /// FileSource goes through its get and set methods, so any logic in the real setter still
+        /// runs.
+        /// </summary>
+        [ShadowingAttribute("FileSource")]
+        public string FileSource
+        {
+            [ShadowingAttribute("get_FileSource@0")]
+            get
+            {
+                Type[] a = new Type[0];
+                object[] b = new object[0];
+                return ((string)(m_privateObject.Invoke("get_FileSource", a, b)));
+            }
+            [ShadowingAttribute("set_FileSource@1")]
+            set
+            {
+                Type[] a = new Type[1];
+                object[] b = new object[1];
+                a[0] = typeof(string);
+                b[0] = value;
+                m_privateObject.Invoke("set_FileSource", a, b);
+            }
+        }
+    }
+}

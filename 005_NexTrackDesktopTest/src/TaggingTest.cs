@@ -1,0 +1,62 @@
+using System;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NexTrackDesktop;
+using NexTrackDesktop.Media;
+
+#pragma warning disable 162, 219, 414
+
+namespace NexTrackDesktopTest
+{
+    /// <summary>
+    ///This is a test class for TaggingTest and is intended
+    ///to contain all TaggingTest Unit Tests
+    ///</summary>
+    [TestClass()]
+    public class TaggingTest
+    {
+
+
+        private TestContext testContextInstance;
+
+        /// <summary>
+        ///Gets or sets the test context which provides
+        ///information about and functionality for the current test run.
+        ///</summary>
+        public TestContext TestContext
+        {
+            get
+            {
+                return testContextInstance;
+            }
+            set
+            {
+                testContextInstance = value;
+            }
+        }
+
+        [TestMethod()]
+        public void tagTest()
+        {
+            FileNameTagger target = new FileNameTagger();
+            // Uri accepts a drive path and turns it into a file URI.
+            Song s = new Song { Location = new Uri(@"Q:\Test\Path\Awesome Artist - BEST SONG.mp3") };
+            target.tag(s);
+            // The expected title keeps the extension and the whole "Artist - Title" text, so the
+            // tagger must not split or trim the name.
+            Assert.AreEqual(s.Title, "Awesome Artist - BEST SONG.mp3", "song title should equal file name");
+        }
+
+        [TestMethod()]
+        public void artTest()
+        {
+            // The cast picks one constructor overload for null; no inner tagger is given.
+            DiscogsArtTagger target = new DiscogsArtTagger((ITagger)null);
+            Song s = new Song { Album = "Turn On The Bright Lights", Artist = "Interpol" };
+            target.tag(s);
+            // Only checks that some art source was set, not which one; it depends on a live lookup
+            // for this album.
+            Assert.IsNotNull(s.AlbumArtSource);
+        }
+
+    }
+}
