@@ -62,6 +62,7 @@ namespace NexTrackDesktopTest
         ///A test for NextSong
         ///</summary>
         [TestMethod()]
+        [TestCategory("WPF")]
         public void NextSongTest()
         {
             Mock<MainServiceAdapter> mAdapter;
@@ -134,6 +135,7 @@ namespace NexTrackDesktopTest
         ///</summary>
         [TestMethod()]
         [DeploymentItem("NexTrackDesktop.exe")]
+        [TestCategory("WPF")]
         public void Player_MediaEndedTest()
         {
             Mock<MainServiceAdapter> mAdapter;
@@ -154,6 +156,7 @@ namespace NexTrackDesktopTest
         ///A test for StartMusic
         ///</summary>
         [TestMethod()]
+        [TestCategory("WPF")]
         public void StartMusicTest()
         {
             Mock<MainServiceAdapter> mAdapter;

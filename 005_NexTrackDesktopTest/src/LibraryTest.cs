@@ -85,8 +85,8 @@ namespace NexTrackDesktopTest
             string[] test_files = new string[] {
                 "01.mp3",
                 "02.mp3",
-                "f1\\03.mp3",
-                "f2\\04.mp3",
+                Path.Combine("f1", "03.mp3"),
+                Path.Combine("f2", "04.mp3"),
             };
 
             // create and test the files
@@ -156,8 +156,8 @@ namespace NexTrackDesktopTest
             // read in the contents of the file to a string
             string contents = File.ReadAllText(temp_file);
 
-            // make sure its exactly what we expect
-            Assert.AreEqual(BasicTestXml, contents);
+            // make sure its exactly what we expect; Mono's XmlSerializer declares xsd before xsi
+            Assert.AreEqual(Type.GetType("Mono.Runtime") == null ? BasicTestXml : BasicTestXml.Replace(XsiXsd, XsdXsi), contents);
         }
 
         [TestMethod]
@@ -208,6 +208,8 @@ namespace NexTrackDesktopTest
             new Song { Album = "Album 3", Artist = "Artist 3", Title = "Title 3", Location = new Uri(@"C:\Music\Song 3.mp3"), Length = new TimeSpan(3,3,3), AlbumArtSource = new Uri("http://www.example.com/art_3.jpg"), SongID = "3"},
             new Song { Album = "Album 4", Artist = "Artist 4", Title = "Title 4", Location = new Uri(@"C:\Music\Song 4.mp3"), Length = new TimeSpan(4,4,4), AlbumArtSource = new Uri("http://www.example.com/art_4.jpg"), SongID = "4"},
         };
+        const string XsiXsd = "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"";
+        const string XsdXsi = "xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"";
         string BasicTestXml = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <ArrayOfSong xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">
   <Song>

@@ -66,8 +66,15 @@ namespace NexTrackDesktopTest
         [TestMethod()]
         public void RemoveSongTest()
         {
-            // Marked inconclusive, so this test neither passes nor fails.
-            Assert.Inconclusive("A method that does not return a value cannot be verified.");
+            Mock<MainServiceAdapter> adapter = new Mock<MainServiceAdapter>();
+            Playlist_Accessor target = new Playlist_Accessor(adapter.Object);
+            Song s = new Song { SongID = "testRemoveSong" };
+            target.AddSong(s);
+
+            target.RemoveSong(s);
+
+            Assert.AreEqual(0, target.Items.Count);
+            adapter.Verify(m => m.RemoveSong(s), Times.Once());
         }
     }
 }

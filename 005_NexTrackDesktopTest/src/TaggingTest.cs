@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NexTrackDesktop;
 using NexTrackDesktop.Media;
@@ -56,6 +57,41 @@ namespace NexTrackDesktopTest
             // Only checks that some art source was set, not which one; it depends on a live lookup
             // for this album.
             Assert.IsNotNull(s.AlbumArtSource);
+        }
+
+        [TestMethod()]
+        public void tagLibTest()
+        {
+            // One second of silence as an 8 kHz, 8-bit mono WAV file, tagged through TagLib.
+            string path = Path.Combine(Path.GetTempPath(), "nt_tagged.wav");
+            using (var w = new BinaryWriter(File.Create(path)))
+            {
+                w.Write("RIFF".ToCharArray()); w.Write(36 + 8000); w.Write("WAVEfmt ".ToCharArray());
+                w.Write(16); w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(8000); w.Write((short)1); w.Write((short)8);
+                w.Write("data".ToCharArray()); w.Write(8000); w.Write(new byte[8000]);
+            }
+            using (var file = TagLib.File.Create(path))
+            {
+                file.Tag.Title = "Song"; file.Tag.Performers = new[] { "Artist" }; file.Tag.Album = "Album";
+                file.Save();
+            }
+            Song s = new Song { Location = new Uri(path) };
+            new TagLibTagger().tag(s);
+            Assert.AreEqual("Song", s.Title);
+            Assert.AreEqual("Artist", s.Artist);
+            Assert.AreEqual("Album", s.Album);
+            Assert.AreEqual(1.0, s.Length.TotalSeconds, 0.01);
+        }
+
+        [TestMethod()]
+        public void tagLibFallbackTest()
+        {
+            // An empty file has no tags to read, so the title comes from the file name.
+            string path = Path.Combine(Path.GetTempPath(), "nt_untagged.mp3");
+            File.WriteAllBytes(path, new byte[0]);
+            Song s = new Song { Location = new Uri(path) };
+            new TagLibTagger().tag(s);
+            Assert.AreEqual("nt_untagged.mp3", s.Title);
         }
 
     }

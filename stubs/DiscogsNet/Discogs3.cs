@@ -1,6 +1,6 @@
 // Stand-in for DiscogsNet.Api.Discogs3, the client of the Discogs web API, with the members that
-// NexTrackDesktop's DiscogsArtTagger calls: Search finds releases in Catalogue.txt beside this
-// assembly instead of on the Discogs service, which cannot be reached from here.
+// NexTrackDesktop's DiscogsArtTagger calls: Search finds releases in Catalogue.txt (beside this file,
+// built into the assembly) instead of on the Discogs service, which cannot be reached from here.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,26 +18,29 @@ namespace DiscogsNet.Api
 
     public class Discogs3
     {
-        private readonly string _catalogue;
+        private readonly string[] _catalogue;
+        private readonly Uri _folder;
 
         public Discogs3()
         {
-            _catalogue = Path.Combine(Path.GetDirectoryName(typeof(Discogs3).Assembly.Location), "Catalogue.txt");
+            var assembly = typeof(Discogs3).Assembly;
+            using (var reader = new StreamReader(assembly.GetManifestResourceStream("Catalogue.txt")))
+                _catalogue = reader.ReadToEnd().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            _folder = new Uri(assembly.Location);
         }
 
         /// <summary>
         /// The releases whose "Artist - Album" holds every word of the query, ignoring case. Each line
-        /// of the catalogue is artist, album and cover image (a path relative to the catalogue or a
+        /// of the catalogue is artist, album and cover image (a path relative to this assembly or a
         /// Uri), separated by tabs.
         /// </summary>
         public SearchResult[] Search(string query)
         {
             var words = query.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            var folder = new Uri(_catalogue);
-            return File.ReadAllLines(_catalogue)
+            return _catalogue
                 .Select(line => line.Split('\t'))
                 .Where(f => f.Length == 3)
-                .Select(f => new SearchResult { Title = f[0] + " - " + f[1], Thumb = new Uri(folder, f[2]).ToString() })
+                .Select(f => new SearchResult { Title = f[0] + " - " + f[1], Thumb = new Uri(_folder, f[2]).ToString() })
                 .Where(r => words.Length > 0 && words.All(w => r.Title.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0))
                 .ToArray();
         }

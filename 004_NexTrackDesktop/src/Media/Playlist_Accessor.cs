@@ -78,6 +78,11 @@ namespace NexTrackDesktop.Media
         {
         }
 
+        public Playlist_Accessor(MainServiceAdapter serviceAdapter)
+            : base(new PrivateObject(m_privateType.ReferencedType, new Type[] { typeof(MainServiceAdapter) }, new object[] { serviceAdapter }))
+        {
+        }
+
 		/// <summary>
 		/// Shadowed accessor for Playlist.Items.get@0()
 		/// </summary>

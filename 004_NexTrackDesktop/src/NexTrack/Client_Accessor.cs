@@ -20,6 +20,10 @@ namespace NexTrackDesktop.NexTrack {
                 base(privateObject) {
         }
         
+        public Client_Accessor(MainServiceAdapter webService) : 
+                base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, new System.Type[] { typeof(MainServiceAdapter) }, new object[] { webService })) {
+        }
+        
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType {
             get {
                 return m_privateType;

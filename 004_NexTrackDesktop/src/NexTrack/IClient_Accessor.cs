@@ -1,13 +1,4 @@
-namespace NexTrackDesktop.NexTrack {
-    
-    
-    /// <summary>
-    /// Marker interface shared by IClient_Impl and Client_Accessor, so a test can hold either
-    /// accessor through one type.
-    /// </summary>
-    public interface IClient_Accessor {
-    }
-}
+// IClient_Accessor, shared by IClient_Impl and Client_Accessor, is in NexTrackNexTrackAccessor.cs.
 
 namespace NexTrackDesktop.NexTrack {
     

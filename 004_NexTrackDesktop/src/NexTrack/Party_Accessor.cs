@@ -1,9 +1,4 @@
-namespace NexTrackDesktop.NexTrack {
-    
-    
-    public interface IParty_Accessor {
-    }
-}
+// IParty_Accessor is in NexTrackNexTrackAccessor.cs.
 
 /// <summary>
 /// Shadows the type named "Party" in the NexTrackDesktop assembly, so every member below reaches
