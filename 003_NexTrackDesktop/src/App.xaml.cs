@@ -1,3 +1,5 @@
+using NexTrackDesktop.NexTrack;
+using NexTrackDesktop.ViewModels;
 using System.Windows;
 
 namespace NexTrackDesktop
@@ -7,5 +9,13 @@ namespace NexTrackDesktop
     /// </summary>
     public partial class App : Application
     {
+        /// <summary>
+        /// The client is set before the main window builds the first view model.
+        /// </summary>
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            ViewModelBase.Client = new Client(new NexTrackServiceAdapter());
+            new MainWindow().Show();
+        }
     }
 }

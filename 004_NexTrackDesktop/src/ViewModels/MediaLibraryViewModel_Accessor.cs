@@ -10,7 +10,6 @@ using System.Threading;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Microsoft.Win32;
-using Discogs;
 using NexTrackDesktop.Media;
 using NexTrackDesktop.NexTrack;
 using NexTrackDesktop.Properties;
@@ -31,6 +30,10 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
     {
         // Must name the same assembly and type that the shadowing attribute above points at.
         m_privateType = new PrivateType("NexTrackDesktop, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "NexTrackDesktop.ViewModels.MediaLibraryViewModel");
+    }
+    public MediaLibraryViewModel_Accessor() : 
+            this(new PrivateObject(m_privateType.ReferencedType))
+    {
     }
     public MediaLibraryViewModel_Accessor(PrivateObject a) : 
             base(a)

@@ -221,7 +221,7 @@ namespace NexTrackDesktop.ViewModels
                 Object[] paramValues = new Object[1];
                 // A collection of accessors is not a BaseShadow, so it is passed on unchanged and
                 // the setter call fails on type mismatch.
-                paramValues[0] = value is BaseShadow ? ((BaseShadow)value).Target : value;
+                paramValues[0] = value is BaseShadow ? ((BaseShadow)(object)value).Target : value;
                 m_privateObject.Invoke("set_QueueItems", paramTypes, paramValues);
             }
         }

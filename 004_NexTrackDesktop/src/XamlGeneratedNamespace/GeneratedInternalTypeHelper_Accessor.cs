@@ -32,7 +32,7 @@ namespace XamlGeneratedNamespace {
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SetPropertyValue@4")]
-        public override void SetPropertyValue(System.Reflection.PropertyInfo propertyInfo, object target, object value, System.Globalization.CultureInfo culture) {
+        public void SetPropertyValue(System.Reflection.PropertyInfo propertyInfo, object target, object value, System.Globalization.CultureInfo culture) {
             // The four types are passed explicitly so Invoke binds to this exact overload even
             // when an argument is null and its runtime type cannot be inferred.
             System.Type[] argumentTypes = new System.Type[4];
@@ -65,7 +65,7 @@ namespace XamlGeneratedNamespace {
         /// shadow.
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CreateDelegate@3")]
-        public override System.Delegate CreateDelegate(System.Type delegateType, object target, string handler) {
+        public System.Delegate CreateDelegate(System.Type delegateType, object target, string handler) {
             System.Type[] argumentTypes = new System.Type[3];
             object[] argumentValues = new object[3];
             argumentTypes[0] = typeof(System.Type);
@@ -84,11 +84,11 @@ namespace XamlGeneratedNamespace {
         }
 
         /// <summary>
-        /// Same forwarding pattern as the other overrides: three explicit types and an unwrapped
+        /// Same forwarding pattern as the other members: three explicit types and an unwrapped
         /// target.
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AddEventHandler@3")]
-        public override void AddEventHandler(System.Reflection.EventInfo eventInfo, object target, System.Delegate handler) {
+        public void AddEventHandler(System.Reflection.EventInfo eventInfo, object target, System.Delegate handler) {
             System.Type[] argumentTypes = new System.Type[3];
             object[] argumentValues = new object[3];
             argumentTypes[0] = typeof(System.Reflection.EventInfo);
