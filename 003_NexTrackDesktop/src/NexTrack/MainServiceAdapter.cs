@@ -5,8 +5,8 @@ using System.Linq;
 namespace NexTrackDesktop.NexTrack
 {
     /// <summary>
-    /// The app's view of the party web service. This base keeps its songs and queue in memory;
-    /// NexTrackServiceAdapter overrides each member to go through the service.
+    /// The app's view of the party web service. Here the calls reach no service: a party has no
+    /// songs and an empty queue. NexTrackServiceAdapter sends them to the service.
     /// </summary>
     public class MainServiceAdapter
     {
@@ -20,14 +20,10 @@ namespace NexTrackDesktop.NexTrack
 
         public virtual void AddSong(Song song)
         {
-            songs.Add(song);
-            queue.Add(new QueueItem { Song = song });
         }
 
         public virtual void RemoveSong(Song song)
         {
-            songs.Remove(song);
-            queue.RemoveAll(qi => qi.Song.Equals(song));
         }
 
         public virtual Song GetNowPlaying()
@@ -37,12 +33,11 @@ namespace NexTrackDesktop.NexTrack
 
         public virtual List<QueueItem> GetQueue()
         {
-            return queue.ToList();
+            return queue;
         }
 
         public virtual void UpdateNowPlaying(Song song)
         {
-            queue.RemoveAll(qi => qi.Song.Equals(song));
         }
 
         /// <summary>
@@ -52,7 +47,7 @@ namespace NexTrackDesktop.NexTrack
         public virtual Song GetNextSong()
         {
             var items = GetQueue();
-            if (items == null || items.Count == 0)
+            if (items.Count == 0)
                 return null;
             var next = items.OrderBy(qi => qi, new QueueComparer()).First();
             UpdateNowPlaying(next.Song);
