@@ -13,7 +13,7 @@ namespace NexTrackDesktop.ViewModels
     /// </summary>
     [ExcludeFromCodeCoverage()]
     [ShadowingAttribute("NexTrackDesktop.ViewModels.DelegateCommand")]
-    public class DelegateCommand_Accessor : BaseShadow, ICommand
+    public class DelegateCommand_Accessor : BaseShadow
     {
 		/// <summary>
 		/// Cache for member lookup results
