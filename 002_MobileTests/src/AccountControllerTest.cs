@@ -23,14 +23,17 @@ namespace Mobile.Tests
 
         /// <summary>
         /// Mono's ASP.NET reads the membership and authentication settings as a hosted site does, from
-        /// the Web.config of the application folder: here the site's own folder.
+        /// the Web.config of the application folder: here the site's own folder. They are read before
+        /// any request is made up, so that its path plays no part.
         /// </summary>
         [ClassInitialize()]
         public static void ClassSetUp(TestContext context)
         {
             AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            AppDomain.CurrentDomain.SetData(".appVPath", "/Mobile");
             AppDomain.CurrentDomain.SetData(".appPath", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../001_Mobile/Mobile/")));
+            FormsAuthentication.Initialize();
+            Assert.IsNotNull(Membership.Provider);
         }
 
         /// <summary>

@@ -160,7 +160,7 @@ namespace Mobile.Controllers
         /// This forwards the disposing flag to the controller's own Dispose(bool).
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(Boolean disposing)
+        public void Dispose(Boolean disposing)
         {
             object[] args = new object[1];
             Type[] paramTypes = new Type[1];
