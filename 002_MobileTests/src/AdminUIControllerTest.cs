@@ -55,6 +55,7 @@ namespace Mobile.Tests
         {
             var target = new AdminUIController();
             var GuestUIController = new GuestUIController();
+            TestParty.Join(TestParty.ID, target);
             string partyCode = "123";
             ViewResult expected = new ViewResult();
             ViewResult actual;
@@ -73,8 +74,8 @@ namespace Mobile.Tests
             // Comparing exact runtime types means a subclass of ViewResult would fail this check.
             Assert.AreEqual(expectedType, actualType, "Output is of expected type");
             Assert.IsNotNull(actual);
-            // AddSong takes no arguments, so this only holds if the controller picks the same
-            // party that GetPartyID resolved from code "123" on its own.
+            // AddSong takes no arguments, so this only holds if the party the session joined is
+            // the one that GetPartyID resolved from code "123".
             Assert.AreEqual(sCode, actual.ViewData["partyID"],
             "Party ID is incorrect in view result.");
         }
@@ -134,9 +135,10 @@ namespace Mobile.Tests
             ActionResult expected = new PartialViewResult();
             ActionResult actual;
             string expectedPartyID = "3cb6356f-0a68-42b4-a60a-0c541cacca66"; //A partyID created by the seed method
+            TestParty.Join(expectedPartyID, target);
 
-            // SkipSong takes no party argument, so the expected ID depends on which party the
-            // controller resolves from seeded data.
+            // SkipSong takes no party argument, so the expected ID is the party the session
+            // joined.
             actual = target.SkipSong();
             Type actualType = actual.GetType();
             Type expectedType = expected.GetType();

@@ -12,6 +12,8 @@ namespace Mobile.Models
     /// </summary>
     public class Party
     {
+        private static readonly string _databasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabasePath"]);
+
         private Service sv = new Service();
 
         /// <summary>
@@ -56,8 +58,7 @@ namespace Mobile.Models
         /// </summary>
         internal static SqliteConnection OpenDatabase()
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabasePath"]);
-            SqliteConnection connection = new SqliteConnection("Data Source=" + path + ";Version=3;Default Timeout=30");
+            SqliteConnection connection = new SqliteConnection("Data Source=" + _databasePath + ";Version=3;Default Timeout=30");
             connection.Open();
             return connection;
         }

@@ -45,6 +45,13 @@ namespace Mobile.Controllers
         }
         #endregion
 
+        #region Constructor Shadow for Microsoft C#
+        public AdminUIController_Accessor()
+            : base(new PrivateObject("Mobile, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Mobile.Controllers.AdminUIController"))
+        {
+        }
+        #endregion
+
         #region ShadowConstructor Shadow for Microsoft C#
         public AdminUIController_Accessor(PrivateObject target)
             : base(target)
