@@ -62,7 +62,6 @@ namespace Mobile.Controllers
 
         public ActionResult Playlist()
         {
-            ViewData["partyID"] = getSessionPartyID();
             return View();
         }
 

@@ -46,7 +46,6 @@ namespace Mobile.Controllers
 
         public ActionResult Playlist()
         {
-            ViewData["partyID"] = getSessionPartyID();
             return View();
         }
 

@@ -30,7 +30,7 @@ namespace Mobile.Models
                 {
                     if (reader.Read())
                     {
-                        Description = reader.IsDBNull(0) ? null : reader.GetString(0);
+                        Description = reader[0] as string;
                         EndTime = reader.IsDBNull(1) ? default(DateTime) : reader.GetDateTime(1);
                     }
                 }

@@ -7,10 +7,6 @@ namespace Mobile.Models
     /// </summary>
     public class Song
     {
-        public Song()
-        {
-        }
-
         /// <summary>
         /// The song as the service returns it.
         /// </summary>
