@@ -35,11 +35,13 @@ namespace Mobile.Tests
         }
 
         [TestMethod]
-        public void QueueOrderedByUpvotesTest()
+        public void QueueOrderedByUpvotesTiesInQueueOrderTest()
         {
             string partyID = TestParty.Create(Guid.NewGuid().ToString());
-            string second = AddTwoSongsUpvoteSecond(partyID);
-            Assert.AreEqual(second, new Queue(partyID).SongList[0].ID);
+            _sv.AddSong(partyID, "Artist", "Album", "First");
+            _sv.AddSong(partyID, "Artist", "Album", "Second");
+            _sv.UpvoteSong(partyID, _sv.AddSong(partyID, "Artist", "Album", "Third"));
+            CollectionAssert.AreEqual(new[] { "Third", "First", "Second" }, new Queue(partyID).SongList.ConvertAll(s => s.Title));
         }
 
         [TestMethod]

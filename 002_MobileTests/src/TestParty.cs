@@ -46,7 +46,7 @@ namespace Mobile.Tests
             settings["Mobile_MainService_Service"] = section.Settings.Get("Mobile_MainService_Service").Value.ValueXml.InnerText;
             Execute(File.ReadAllText(Path.Combine(Path.GetDirectoryName(_databasePath), "Schema.sql")));
             Delete();
-            Execute("INSERT INTO Parties (PartyID, Description, AccessCode, LastQueueChange) VALUES (@p0, @p1, '123', @p2)", ID, Description, DateTime.Now);
+            Execute("INSERT INTO Parties (PartyID, Description, AccessCode, LastQueueChange) VALUES (@p0, @p1, @p2, @p3)", ID, Description, "123", DateTime.Now);
         }
 
         /// <summary>

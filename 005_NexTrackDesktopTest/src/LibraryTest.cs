@@ -123,7 +123,7 @@ namespace NexTrackDesktopTest
 
                 // ensure the folder exists as well
                 string folder = Path.GetDirectoryName(filename);
-                // Nested entries such as "f1\\03.mp3" need their subfolder created before the file
+                // Nested entries such as f1/03.mp3 need their subfolder created before the file
                 // itself can be made.
                 if (!Directory.Exists(folder)) Directory.CreateDirectory(folder);
                 // Disposing the stream at once releases the handle, so the scan can open the empty

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Mobile.MainService;
 
 namespace Mobile.Models
@@ -18,7 +19,8 @@ namespace Mobile.Models
             {
                 SongList.Add(new Song(data.Song) { UpVotes = data.UpVotes });
             }
-            SongList.Sort(Song.CompareByUpvotes);
+            // OrderBy is stable: songs with equal votes keep their queue order.
+            SongList = SongList.OrderBy(s => s, Comparer<Song>.Create(Song.CompareByUpvotes)).ToList();
         }
 
         public List<Song> SongList { get; set; }
