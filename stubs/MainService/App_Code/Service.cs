@@ -17,10 +17,13 @@ public class Service : WebService
 {
     private const string SongColumns = "SongID, Artist, Album, Title";
 
+    /// <summary>
+    /// The Facebook login that would vouch for a host was withdrawn, so no host session is begun.
+    /// </summary>
     [WebMethod]
     public bool BeginHostSession(string facebookId)
     {
-        return !string.IsNullOrEmpty(facebookId);
+        return false;
     }
 
     [WebMethod]
