@@ -86,12 +86,19 @@ namespace NexTrackDesktopTest
         [TestMethod()]
         public void tagLibFallbackTest()
         {
-            // An empty file has no tags to read, so the title comes from the file name.
+            // An empty file has no tags to read, and a few junk bytes are no file TagLib can read,
+            // so the title comes from the file name.
             string path = Path.Combine(Path.GetTempPath(), "nt_untagged.mp3");
             File.WriteAllBytes(path, new byte[0]);
             Song s = new Song { Location = new Uri(path) };
             new TagLibTagger().tag(s);
             Assert.AreEqual("nt_untagged.mp3", s.Title);
+
+            string junkPath = Path.Combine(Path.GetTempPath(), "nt_broken.wma");
+            File.WriteAllBytes(junkPath, new byte[] { 0x30, 0x26, 0xB2, 0x75, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 });
+            Song junk = new Song { Location = new Uri(junkPath) };
+            new TagLibTagger().tag(junk);
+            Assert.AreEqual("nt_broken.wma", junk.Title);
         }
 
     }

@@ -1,4 +1,4 @@
-using System.IO;
+using System;
 
 namespace NexTrackDesktop.Media
 {
@@ -24,9 +24,7 @@ namespace NexTrackDesktop.Media
                     song.Length = file.Properties.Duration;
                 }
             }
-            catch (TagLib.UnsupportedFormatException) { }
-            catch (TagLib.CorruptFileException) { }
-            catch (IOException) { }
+            catch (Exception) { }
             if (string.IsNullOrEmpty(song.Title))
                 fallback.tag(song);
         }

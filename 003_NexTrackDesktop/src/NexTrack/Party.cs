@@ -24,6 +24,7 @@ public class Party : IParty
         WebService = service;
         Queue = new Queue(service);
         Playlist = new Playlist(service);
+        Playlist.PlaylistChanged += Queue.UpdateQueue;
         Settings = new Settings(service);
     }
 

@@ -43,6 +43,16 @@ namespace NexTrackDesktop.ViewModels
             FriendName = "your friend";
         }
 
+        public string PartyCode
+        {
+            get { return Client.Party.AccessCode; }
+        }
+
+        public string PartyName
+        {
+            get { return Client.Party.Description; }
+        }
+
         public string FriendName
         {
             get { return _friendName; }
