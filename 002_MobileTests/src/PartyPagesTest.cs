@@ -76,14 +76,20 @@ namespace Mobile.Tests
         }
 
         [TestMethod]
-        public void SkipSongPlaysMostUpvotedTest()
+        public void SkipSongPlaysMostUpvotedThenRequestQueuesItAgainTest()
         {
             string partyID = TestParty.Create(Guid.NewGuid().ToString());
             string second = AddTwoSongsUpvoteSecond(partyID);
             AdminUIController admin = new AdminUIController();
-            TestParty.Join(partyID, admin);
+            GuestUIController guest = new GuestUIController();
+            TestParty.Join(partyID, admin, guest);
             admin.SkipSong();
             Assert.AreEqual(second, _sv.GetNowPlaying(partyID).SongID);
+
+            // A guest requests the song that played: it is queued again, with the request's vote alone.
+            guest.UpvoteButton(second);
+            Song requested = new Queue(partyID).SongList.Find(s => s.ID == second);
+            Assert.AreEqual(1, requested.UpVotes);
         }
 
         /// <summary>

@@ -59,14 +59,14 @@ public class Service : WebService
     [WebMethod]
     public bool UpdateNowPlaying(string partyID, string songID)
     {
-        return Execute("UPDATE Songs SET InQueue = 0 WHERE PartyID = @p0 AND SongID = @p1", partyID, songID) > 0
+        return Execute("UPDATE Songs SET InQueue = 0, UpVotes = 0, DownVotes = 0 WHERE PartyID = @p0 AND SongID = @p1", partyID, songID) > 0
             && Execute("UPDATE Parties SET NowPlaying = @p1, LastQueueChange = @p2 WHERE PartyID = @p0", partyID, songID, DateTime.Now) > 0;
     }
 
     [WebMethod]
     public bool UpvoteSong(string partyID, string songID)
     {
-        return Execute("UPDATE Songs SET UpVotes = UpVotes + 1 WHERE PartyID = @p0 AND SongID = @p1", partyID, songID) > 0 && QueueChanged(partyID);
+        return Execute("UPDATE Songs SET UpVotes = UpVotes + 1, InQueue = 1 WHERE PartyID = @p0 AND SongID = @p1", partyID, songID) > 0 && QueueChanged(partyID);
     }
 
     [WebMethod]
