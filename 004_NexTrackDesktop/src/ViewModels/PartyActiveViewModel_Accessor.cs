@@ -207,9 +207,16 @@ namespace NexTrackDesktop.ViewModels
                     paramArray[0] = result;
                     result = attachShadow.Invoke(null, paramArray);
                 }
-                // The real collection holds QueueItemViewModel objects, not accessors, so this
-                // cast to a collection of accessors throws at run time.
-                return ((System.Collections.ObjectModel.ObservableCollection<QueueItemViewModel_Accessor>)(result));
+                // The real collection holds QueueItemViewModel objects, not accessors, so each is
+                // wrapped in its accessor.
+                if (result == null) {
+                    return null;
+                }
+                ObservableCollection<QueueItemViewModel_Accessor> items = new ObservableCollection<QueueItemViewModel_Accessor>();
+                foreach (object item in (ObservableCollection<QueueItemViewModel>)(result)) {
+                    items.Add(QueueItemViewModel_Accessor.AttachShadow(item));
+                }
+                return items;
             }
             [ShadowingAttribute("set_QueueItems@1")]
             
@@ -219,9 +226,16 @@ namespace NexTrackDesktop.ViewModels
                 // used by this property.
                 paramTypes[0] = typeof(ObservableCollection<QueueItemViewModel>);
                 Object[] paramValues = new Object[1];
-                // A collection of accessors is not a BaseShadow, so it is passed on unchanged and
-                // the setter call fails on type mismatch.
-                paramValues[0] = value is BaseShadow ? ((BaseShadow)(object)value).Target : value;
+                // A collection of accessors is not a BaseShadow, so the setter gets a collection of
+                // the accessors' real view models.
+                ObservableCollection<QueueItemViewModel> items = null;
+                if (value != null) {
+                    items = new ObservableCollection<QueueItemViewModel>();
+                    foreach (QueueItemViewModel_Accessor item in value) {
+                        items.Add((QueueItemViewModel)(item.Target));
+                    }
+                }
+                paramValues[0] = items;
                 m_privateObject.Invoke("set_QueueItems", paramTypes, paramValues);
             }
         }

@@ -65,11 +65,13 @@ namespace NexTrackDesktopTest.Tests_ViewModel
                 new QueueItem { Song = high, UpVotes = 3 }
             }.AsReadOnly());
             PartyActiveViewModel_Accessor target = Construct(MockClient(queue, new Mock<NexTrackPlayer>()));
+            // A collection set through the accessor is the one the update fills.
+            target.QueueItems = new ObservableCollection<QueueItemViewModel_Accessor>();
 
             target.Queue_QueueUpdated();
 
             // Highest net votes first.
-            var items = (ObservableCollection<QueueItemViewModel>)new PrivateObject(target.Target).GetProperty("QueueItems");
+            ObservableCollection<QueueItemViewModel_Accessor> items = target.QueueItems;
             Assert.AreEqual(2, items.Count);
             Assert.AreEqual(high, items[0].Song);
             Assert.AreEqual(3, items[0].NetVotes);
