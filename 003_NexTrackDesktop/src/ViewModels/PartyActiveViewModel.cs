@@ -47,9 +47,9 @@ namespace NexTrackDesktop.ViewModels
         }
 
         public double PositionState {
-            // Position as a fraction of duration: 30 of 120 gives 0.25. The setter maps back, 0.25
-            // × 120 = 30.
-            get { return Client.Player.PositionValue / Client.Player.Duration; }
+            // Position as a fraction of duration: 30 of 120 gives 0.25, and 0 while the duration is
+            // 0 (no media open yet). The setter maps back, 0.25 × 120 = 30.
+            get { return Client.Player.Duration > 0 ? Client.Player.PositionValue / Client.Player.Duration : 0; }
             set
             {
                 Client.Player.PositionValue = value*Client.Player.Duration;
