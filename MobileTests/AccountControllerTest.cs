@@ -31,7 +31,7 @@ namespace Mobile.Tests
         {
             AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
             AppDomain.CurrentDomain.SetData(".appVPath", "/Mobile");
-            AppDomain.CurrentDomain.SetData(".appPath", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../001_Mobile/Mobile/")));
+            AppDomain.CurrentDomain.SetData(".appPath", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../Mobile/")));
             FormsAuthentication.Initialize();
             Assert.IsNotNull(Membership.Provider);
         }
