@@ -31,7 +31,7 @@ namespace NexTrackDesktop.ViewModels
             StartMusicCommand = new DelegateCommand(Client.StartMusic, () => true);
             // Enabled only after a login succeeds; CommandManager re-queries this through
             // DelegateCommand.
-            LaunchProfileCommand = new DelegateCommand(FBClient.OpenFbProfile, () => this.FacebookLoggedIn);
+            LaunchProfileCommand = new DelegateCommand(FBClient.OpenFbProfile, () => FacebookLoggedIn);
         }
 
         /// <summary>
