@@ -68,9 +68,9 @@ namespace NexTrackDesktop.ViewModels
             Client.Party.Queue.QueueUpdated += Queue_QueueUpdated;
             // The ticks re-announce PositionState so bindings re-read the current playback
             // position.
-            var t = new DispatcherTimer();
-            t.Tick += (s, e) => { NotifyPropertyChanged(()=>PositionState); };
-            t.Start();
+            var timer = new DispatcherTimer();
+            timer.Tick += (s, e) => { NotifyPropertyChanged(()=>PositionState); };
+            timer.Start();
         }
 
         void Queue_QueueUpdated()
