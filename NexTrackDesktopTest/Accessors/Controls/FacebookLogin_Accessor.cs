@@ -121,23 +121,10 @@ namespace NexTrackDesktop.Controls {
             object[] privateMember0Params = new object[2];
             privateMember0Type[0] = typeof(object);
             privateMember0Type[1] = typeof(System.Windows.Navigation.NavigatingCancelEventArgs);
-            object[] temp1 = privateMember0Params;
-            int temp2 = 0;
-            object temp3 = sender;
-            if ((sender != null)) {
-                object temp4 = temp3;
-                // An argument that is itself an accessor is replaced by the object it shadows,
-                // because the private handler expects the real sender type, not the test wrapper;
-                // any other non-null object and null pass through unchanged.
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow temp5 = (temp4 as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
-                if ((temp4 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    temp3 = temp5.Target;
-                }
-                else {
-                    temp3 = temp4;
-                }
-            }
-            temp1[temp2] = temp3;
+            // An argument that is itself an accessor is replaced by the object it shadows,
+            // because the private handler expects the real sender type, not the test wrapper;
+            // any other non-null object and null pass through unchanged.
+            privateMember0Params[0] = ((sender == null) ? null : ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender));
             privateMember0Params[1] = e;
             // The lookup is by name and by the exact parameter types set above, so a change to the
             // handler's signature makes this call fail at run time rather than at compile time.
@@ -182,23 +169,10 @@ namespace NexTrackDesktop.Controls {
             privateMember0Type[0] = typeof(int);
             privateMember0Type[1] = typeof(object);
             privateMember0Params[0] = connectionId;
-            object[] temp1 = privateMember0Params;
-            int temp2 = 1;
-            object temp3 = target;
-            if ((target != null)) {
-                object temp4 = temp3;
-                // Same unwrapping as for the navigation handler: a target given as an accessor is
-                // swapped for its underlying object so the private Connect receives the real WPF
-                // element.
-                global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow temp5 = (temp4 as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
-                if ((temp4 is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    temp3 = temp5.Target;
-                }
-                else {
-                    temp3 = temp4;
-                }
-            }
-            temp1[temp2] = temp3;
+            // Same unwrapping as for the navigation handler: a target given as an accessor is
+            // swapped for its underlying object so the private Connect receives the real WPF
+            // element.
+            privateMember0Params[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
             // The private member is looked up by its explicit interface implementation name, which
             // includes the interface's full name.
             this.m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", privateMember0Type, privateMember0Params);

@@ -61,27 +61,11 @@ namespace NexTrackDesktop.Controls
             a[0] = typeof(int);
             a[1] = typeof(object);
             b[0] = ((object)(connectionId));
-            object[] d = b;
             // Index 1 is the target slot; index 0 already holds the boxed connection id.
-            int e = 1;
-            object g = target;
             // A shadow passed as the target is unwrapped to the object it wraps, because the real
             // Connect expects the actual WPF element, not the accessor; null and plain objects
             // pass through unchanged.
-            if ((target != null))
-            {
-                object c = g;
-                BaseShadow f = (c as BaseShadow);
-                if ((c is BaseShadow))
-                {
-                    g = f.Target;
-                }
-                else
-                {
-                    g = c;
-                }
-            }
-            d[e] = g;
+            b[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
             m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", a, b);
         }
         

@@ -94,21 +94,10 @@ namespace NexTrackDesktop.Controls {
             paramTypes[0] = typeof(int);
             paramTypes[1] = typeof(object);
             paramValues[0] = connectionId;
-            object targetValue = target;
             // A null target is passed through unchanged.
-            if (target != null) {
-                object candidate = ((object)(targetValue));
-                // If a test passes another accessor, it is replaced by the real object it wraps,
-                // since the control expects actual WPF elements and not shadows.
-                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = candidate as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow;
-                if ((candidate is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    targetValue = ((object)(shadow.Target));
-                }
-                else {
-                    targetValue = ((object)(candidate));
-                }
-            }
-            paramValues[1] = ((object)(targetValue));
+            // If a test passes another accessor, it is replaced by the real object it wraps,
+            // since the control expects actual WPF elements and not shadows.
+            paramValues[1] = ((target == null) ? null : ((target is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(target)).Target : target));
             m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", paramTypes, paramValues);
         }
         

@@ -45,20 +45,9 @@ namespace NexTrackDesktop.Controls {
             paramTypes[0] = typeof(int);
             paramTypes[1] = typeof(object);
             paramValues[0] = connectionId;
-            object targetValue = target;
             // Shadow arguments are unwrapped to their Target so the real control gets genuine
             // objects. Null and non-shadow values pass through as they are.
-            if (target != null) {
-                object candidate = ((object)(targetValue));
-                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = candidate as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow;
-                if ((candidate is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    targetValue = ((object)(shadow.Target));
-                }
-                else {
-                    targetValue = ((object)(candidate));
-                }
-            }
-            paramValues[1] = ((object)(targetValue));
+            paramValues[1] = ((target == null) ? null : ((target is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(target)).Target : target));
             m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", paramTypes, paramValues);
         }
         
