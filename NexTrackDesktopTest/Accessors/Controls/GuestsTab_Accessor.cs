@@ -89,7 +89,7 @@ namespace NexTrackDesktop.Controls
             object[] Arguments = new object[2];
             ParameterTypes[0] = typeof(int);
             ParameterTypes[1] = typeof(object);
-            Arguments[0] = ((object)(connectionId));
+            Arguments[0] = connectionId;
             // Same unwrapping as for sender: shadows become their targets, null stays null.
             Arguments[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
             this.m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", ParameterTypes, Arguments);

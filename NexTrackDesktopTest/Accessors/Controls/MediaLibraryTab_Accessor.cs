@@ -52,7 +52,7 @@ namespace NexTrackDesktop.Controls
             object[] Arguments = new object[2];
             ParameterTypes[0] = typeof(int);
             ParameterTypes[1] = typeof(object);
-            Arguments[0] = ((object)(connectionId));
+            Arguments[0] = connectionId;
             // A shadow passed as target is unwrapped to its Target; null passes through unchanged.
             Arguments[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
             // The explicit interface member is resolved by its full name on the wrapped instance.

@@ -112,7 +112,7 @@ namespace NexTrackDesktop.Controls
             paramTypes[0] = typeof(int);
             paramTypes[1] = typeof(object);
             Object[] paramValues = new Object[2];
-            paramValues[0] = ((int)(connectionId));
+            paramValues[0] = connectionId;
             // An accessor passed as the target is unwrapped, because Connect casts the target to
             // the real element types.
             paramValues[1] = target is BaseShadow ? ((BaseShadow)target).Target : target;

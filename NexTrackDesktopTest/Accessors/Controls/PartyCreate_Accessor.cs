@@ -60,7 +60,7 @@ namespace NexTrackDesktop.Controls
             object[] b = new object[2];
             a[0] = typeof(int);
             a[1] = typeof(object);
-            b[0] = ((object)(connectionId));
+            b[0] = connectionId;
             // Index 1 is the target slot; index 0 already holds the boxed connection id.
             // A shadow passed as the target is unwrapped to the object it wraps, because the real
             // Connect expects the actual WPF element, not the accessor; null and plain objects

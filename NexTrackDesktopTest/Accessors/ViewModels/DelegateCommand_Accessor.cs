@@ -87,7 +87,7 @@ namespace NexTrackDesktop.ViewModels
             Type[] paramTypes = new Type[1];
             paramTypes[0] = typeof(System.EventHandler);
             Object[] paramValues = new Object[1];
-            paramValues[0] = ((System.EventHandler)(value));
+            paramValues[0] = value;
             // Subscribing through the accessor attaches the handler to the real command's event,
             // so a test must remove it again to avoid keeping the handler alive.
             m_privateObject.Invoke("add_CanExecuteChanged", paramTypes, paramValues);
@@ -103,7 +103,7 @@ namespace NexTrackDesktop.ViewModels
             Type[] paramTypes = new Type[1];
             paramTypes[0] = typeof(System.EventHandler);
             Object[] paramValues = new Object[1];
-            paramValues[0] = ((System.EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_CanExecuteChanged", paramTypes, paramValues);
         }
         

@@ -98,7 +98,7 @@ namespace NexTrackDesktop.ViewModels
                 Type[] paramTypes = new Type[1];
                 paramTypes[0] = typeof(bool);
                 Object[] paramValues = new Object[1];
-                paramValues[0] = ((bool)(value));
+                paramValues[0] = value;
                 // Goes through the setter, so any playback action or notification tied to it runs
                 // as well.
                 m_privateObject.Invoke("set_PlayPauseState", paramTypes, paramValues);
@@ -123,7 +123,7 @@ namespace NexTrackDesktop.ViewModels
                 Type[] paramTypes = new Type[1];
                 paramTypes[0] = typeof(double);
                 Object[] paramValues = new Object[1];
-                paramValues[0] = ((double)(value));
+                paramValues[0] = value;
                 // The value is passed on unchanged; any range limit is the view model's to
                 // enforce.
                 m_privateObject.Invoke("set_VolumeState", paramTypes, paramValues);
@@ -148,7 +148,7 @@ namespace NexTrackDesktop.ViewModels
                 Type[] paramTypes = new Type[1];
                 paramTypes[0] = typeof(double);
                 Object[] paramValues = new Object[1];
-                paramValues[0] = ((double)(value));
+                paramValues[0] = value;
                 // As with volume, no clamping happens here; out-of-range positions reach the
                 // setter as given.
                 m_privateObject.Invoke("set_PositionState", paramTypes, paramValues);
@@ -183,7 +183,7 @@ namespace NexTrackDesktop.ViewModels
             paramValues[0] = sender is BaseShadow ? ((BaseShadow)sender).Target : sender;
             // The event arguments pass through unchanged; the handler decides by their property
             // name.
-            paramValues[1] = ((System.ComponentModel.PropertyChangedEventArgs)(e));
+            paramValues[1] = e;
             m_privateObject.Invoke("Player_PropertyChanged", paramTypes, paramValues);
         }
 

@@ -133,7 +133,7 @@ namespace NexTrackDesktop.ViewModels
                 Type[] a = new Type[1];
                 object[] b = new object[1];
                 a[0] = typeof(int);
-                b[0] = ((object)(value));
+                b[0] = value;
                 m_privateObject.Invoke("set_VoteLimit", a, b);
             }
         }
@@ -154,7 +154,7 @@ namespace NexTrackDesktop.ViewModels
                 Type[] a = new Type[1];
                 object[] b = new object[1];
                 a[0] = typeof(int);
-                b[0] = ((object)(value));
+                b[0] = value;
                 m_privateObject.Invoke("set_VoteReplen", a, b);
             }
         }
