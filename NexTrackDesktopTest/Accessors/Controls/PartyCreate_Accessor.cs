@@ -44,9 +44,9 @@ namespace NexTrackDesktop.Controls
         [ShadowingAttribute("InitializeComponent@0")]
         public void InitializeComponent()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("InitializeComponent", a, b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("InitializeComponent", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -56,17 +56,17 @@ namespace NexTrackDesktop.Controls
         [ShadowingAttribute("System.Windows.Markup.IComponentConnector.Connect@2")]
         void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(int);
-            a[1] = typeof(object);
-            b[0] = connectionId;
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(int);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = connectionId;
             // Index 1 is the target slot; index 0 already holds the boxed connection id.
             // A shadow passed as the target is unwrapped to the object it wraps, because the real
             // Connect expects the actual WPF element, not the accessor; null and plain objects
             // pass through unchanged.
-            b[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
-            m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", a, b);
+            paramValues[1] = ((target == null) ? null : ((target is BaseShadow) ? ((BaseShadow)(target)).Target : target));
+            m_privateObject.Invoke("System.Windows.Markup.IComponentConnector.Connect", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("VoteLimitBox")]

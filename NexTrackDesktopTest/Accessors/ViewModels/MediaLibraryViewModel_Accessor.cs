@@ -95,9 +95,9 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_SelectedSongs@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.Generic.IEnumerable<SongViewModel>)(this.m_privateObject.Invoke("get_SelectedSongs", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.Generic.IEnumerable<SongViewModel>)(this.m_privateObject.Invoke("get_SelectedSongs", paramTypes, paramValues)));
         }
     }
     
@@ -107,9 +107,9 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_SelectedArtists@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.Generic.IEnumerable<MediaLibraryViewModel.Artist>)(this.m_privateObject.Invoke("get_SelectedArtists", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.Generic.IEnumerable<MediaLibraryViewModel.Artist>)(this.m_privateObject.Invoke("get_SelectedArtists", paramTypes, paramValues)));
         }
     }
     
@@ -119,9 +119,9 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_SelectedAlbums@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.Generic.IEnumerable<MediaLibraryViewModel.Album>)(this.m_privateObject.Invoke("get_SelectedAlbums", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.Generic.IEnumerable<MediaLibraryViewModel.Album>)(this.m_privateObject.Invoke("get_SelectedAlbums", paramTypes, paramValues)));
         }
     }
     
@@ -132,19 +132,19 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("pooledUpdate@0")]
     public void pooledUpdate()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("pooledUpdate", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("pooledUpdate", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("library_SongAdded@1")]
     public void library_SongAdded(Song song)
     {
-        Type[] a = new Type[1];
-        object[] b = new object[1];
-        a[0] = typeof(Song);
-        b[0] = song;
-        this.m_privateObject.Invoke("library_SongAdded", a, b);
+        Type[] paramTypes = new Type[1];
+        object[] paramValues = new object[1];
+        paramTypes[0] = typeof(Song);
+        paramValues[0] = song;
+        this.m_privateObject.Invoke("library_SongAdded", paramTypes, paramValues);
     }
     
     /// <summary>
@@ -154,9 +154,9 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("createCommands@0")]
     public void createCommands()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("createCommands", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("createCommands", paramTypes, paramValues);
     }
     
     /// <summary>
@@ -166,33 +166,33 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("addMedia@0")]
     public void addMedia()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("addMedia", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("addMedia", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("addFolder@0")]
     public void addFolder()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("addFolder", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("addFolder", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("addToPlaylist@0")]
     public void addToPlaylist()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("addToPlaylist", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("addToPlaylist", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("resetView@0")]
     public void resetView()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("resetView", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("resetView", paramTypes, paramValues);
     }
     
     /// <summary>
@@ -202,17 +202,17 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ApplyArtistFilter@0")]
     public void ApplyArtistFilter()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("ApplyArtistFilter", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("ApplyArtistFilter", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ApplyAlbumFilter@0")]
     public void ApplyAlbumFilter()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("ApplyAlbumFilter", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("ApplyAlbumFilter", paramTypes, paramValues);
     }
     
     /// <summary>
@@ -242,18 +242,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Songs@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.ObjectModel.ObservableCollection<SongViewModel>)(this.m_privateObject.Invoke("get_Songs", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.ObjectModel.ObservableCollection<SongViewModel>)(this.m_privateObject.Invoke("get_Songs", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Songs@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.ObjectModel.ObservableCollection<SongViewModel>);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_Songs", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.ObjectModel.ObservableCollection<SongViewModel>);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_Songs", paramTypes, paramValues);
         }
     }
     
@@ -263,18 +263,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Artists@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Artist>)(this.m_privateObject.Invoke("get_Artists", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Artist>)(this.m_privateObject.Invoke("get_Artists", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Artists@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Artist>);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_Artists", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Artist>);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_Artists", paramTypes, paramValues);
         }
     }
     
@@ -284,18 +284,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Albums@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Album>)(this.m_privateObject.Invoke("get_Albums", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Album>)(this.m_privateObject.Invoke("get_Albums", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Albums@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Album>);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_Albums", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.ObjectModel.ObservableCollection<MediaLibraryViewModel.Album>);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_Albums", paramTypes, paramValues);
         }
     }
     
@@ -308,18 +308,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AddMediaCommand@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddMediaCommand", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddMediaCommand", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AddMediaCommand@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Windows.Input.ICommand);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_AddMediaCommand", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Windows.Input.ICommand);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_AddMediaCommand", paramTypes, paramValues);
         }
     }
     
@@ -329,18 +329,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AddFolderCommand@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddFolderCommand", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddFolderCommand", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AddFolderCommand@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Windows.Input.ICommand);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_AddFolderCommand", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Windows.Input.ICommand);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_AddFolderCommand", paramTypes, paramValues);
         }
     }
     
@@ -350,18 +350,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AddToPlaylistCommand@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddToPlaylistCommand", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Windows.Input.ICommand)(this.m_privateObject.Invoke("get_AddToPlaylistCommand", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AddToPlaylistCommand@1")]
         set
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Windows.Input.ICommand);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_AddToPlaylistCommand", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Windows.Input.ICommand);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_AddToPlaylistCommand", paramTypes, paramValues);
         }
     }
     
@@ -413,18 +413,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Selected@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((bool)(this.m_privateObject.Invoke("get_Selected", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(this.m_privateObject.Invoke("get_Selected", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Selected@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Selected", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Selected", paramTypes, paramValues);
             }
         }
         
@@ -436,11 +436,11 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ArtistSelectionChanged@1")]
         public void add_ArtistSelectionChanged(System.Action value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_ArtistSelectionChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("add_ArtistSelectionChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -451,11 +451,11 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ArtistSelectionChanged@1")]
         public void remove_ArtistSelectionChanged(System.Action value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_ArtistSelectionChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("remove_ArtistSelectionChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Name")]
@@ -464,18 +464,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Name", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Name", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -489,18 +489,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_NumberAlbums@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_NumberAlbums", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_NumberAlbums", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_NumberAlbums@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_NumberAlbums", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_NumberAlbums", paramTypes, paramValues);
             }
         }
         
@@ -510,18 +510,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_NumberTracks@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_NumberTracks", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_NumberTracks", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_NumberTracks@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_NumberTracks", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_NumberTracks", paramTypes, paramValues);
             }
         }
         
@@ -577,18 +577,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Selected@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((bool)(this.m_privateObject.Invoke("get_Selected", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(this.m_privateObject.Invoke("get_Selected", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Selected@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Selected", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Selected", paramTypes, paramValues);
             }
         }
         
@@ -599,22 +599,22 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_AlbumSelectionChanged@1")]
         public void add_AlbumSelectionChanged(System.Action value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_AlbumSelectionChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("add_AlbumSelectionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_AlbumSelectionChanged@1")]
         public void remove_AlbumSelectionChanged(System.Action value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_AlbumSelectionChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("remove_AlbumSelectionChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Title")]
@@ -623,18 +623,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Title@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Title", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Title", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Title@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Title", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Title", paramTypes, paramValues);
             }
         }
         
@@ -644,18 +644,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_NumberTracks@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_NumberTracks", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_NumberTracks", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_NumberTracks@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_NumberTracks", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_NumberTracks", paramTypes, paramValues);
             }
         }
         
@@ -665,18 +665,18 @@ public class MediaLibraryViewModel_Accessor : ViewModelBase_Accessor
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AlbumArtist@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_AlbumArtist", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_AlbumArtist", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AlbumArtist@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_AlbumArtist", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_AlbumArtist", paramTypes, paramValues);
             }
         }
         

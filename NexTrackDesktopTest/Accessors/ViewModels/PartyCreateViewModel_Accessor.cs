@@ -47,17 +47,17 @@ namespace NexTrackDesktop.ViewModels
         [ShadowingAttribute("createCommands@0")]
         public void createCommands()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("createCommands", a, b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("createCommands", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("CreateParty@0")]
         public void CreateParty()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("CreateParty", a, b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("CreateParty", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -66,9 +66,9 @@ namespace NexTrackDesktop.ViewModels
         [ShadowingAttribute("Validate@0")]
         public bool Validate()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((bool)(m_privateObject.Invoke("Validate", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((bool)(m_privateObject.Invoke("Validate", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("AccessCode")]
@@ -77,18 +77,18 @@ namespace NexTrackDesktop.ViewModels
             [ShadowingAttribute("get_AccessCode@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_AccessCode", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_AccessCode", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_AccessCode@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_AccessCode", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_AccessCode", paramTypes, paramValues);
             }
         }
         
@@ -98,18 +98,18 @@ namespace NexTrackDesktop.ViewModels
             [ShadowingAttribute("get_PartyDescription@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_PartyDescription", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_PartyDescription", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_PartyDescription@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_PartyDescription", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_PartyDescription", paramTypes, paramValues);
             }
         }
         
@@ -123,18 +123,18 @@ namespace NexTrackDesktop.ViewModels
             [ShadowingAttribute("get_VoteLimit@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_VoteLimit", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_VoteLimit", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_VoteLimit@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_VoteLimit", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_VoteLimit", paramTypes, paramValues);
             }
         }
         
@@ -144,18 +144,18 @@ namespace NexTrackDesktop.ViewModels
             [ShadowingAttribute("get_VoteReplen@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_VoteReplen", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_VoteReplen", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_VoteReplen@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_VoteReplen", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_VoteReplen", paramTypes, paramValues);
             }
         }
         
@@ -165,18 +165,18 @@ namespace NexTrackDesktop.ViewModels
             [ShadowingAttribute("get_CreatePartyCommand@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((ICommand)(m_privateObject.Invoke("get_CreatePartyCommand", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ICommand)(m_privateObject.Invoke("get_CreatePartyCommand", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_CreatePartyCommand@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(ICommand);
-                b[0] = value;
-                m_privateObject.Invoke("set_CreatePartyCommand", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(ICommand);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CreatePartyCommand", paramTypes, paramValues);
             }
         }
         

@@ -49,17 +49,17 @@ public class PlaylistViewModel_Accessor : ViewModelBase_Accessor
     {
         // Empty type and argument arrays select the overload with no parameters; the "@0" in the
         // shadowing name records that arity.
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("Client_PartyStarting", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("Client_PartyStarting", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Playlist_PlaylistChanged@0")]
     public void Playlist_PlaylistChanged()
     {
-        Type[] a = new Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("Playlist_PlaylistChanged", a, b);
+        Type[] paramTypes = new Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("Playlist_PlaylistChanged", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Songs")]
@@ -68,20 +68,20 @@ public class PlaylistViewModel_Accessor : ViewModelBase_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Songs@0")]
         get
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.ObjectModel.ObservableCollection<SongViewModel>)(this.m_privateObject.Invoke("get_Songs", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.ObjectModel.ObservableCollection<SongViewModel>)(this.m_privateObject.Invoke("get_Songs", paramTypes, paramValues)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Songs@1")]
         set
         {
             // The declared parameter type picks the setter by signature, so a null value still
             // resolves to the right method.
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.ObjectModel.ObservableCollection<SongViewModel>);
-            b[0] = value;
-            this.m_privateObject.Invoke("set_Songs", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.ObjectModel.ObservableCollection<SongViewModel>);
+            paramValues[0] = value;
+            this.m_privateObject.Invoke("set_Songs", paramTypes, paramValues);
         }
     }
 }
