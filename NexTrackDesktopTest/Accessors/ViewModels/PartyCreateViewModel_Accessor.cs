@@ -160,7 +160,7 @@ namespace NexTrackDesktop.ViewModels
         }
         
         [ShadowingAttribute("CreatePartyCommand")]
-        public new ICommand CreatePartyCommand
+        public ICommand CreatePartyCommand
         {
             [ShadowingAttribute("get_CreatePartyCommand@0")]
             get
@@ -180,11 +180,8 @@ namespace NexTrackDesktop.ViewModels
             }
         }
         
-        /// <summary>
-        /// Declared new because the base accessor exposes a member of the same name.
-        /// </summary>
         [ShadowingAttribute("_partyName")]
-        public new string _partyName
+        public string _partyName
         {
             get
             {
