@@ -59,13 +59,10 @@ public class GuestsViewModel_Accessor : BaseShadow
     /// <returns>A new shadow accessor object</returns>
     /// <remarks>see the Shadow property for information on using 
     /// shadow types</remarks>
-    public new static
-            GuestsViewModel_Accessor
-             AttachShadow(object target)
+    public new static GuestsViewModel_Accessor AttachShadow(object target)
     {
         // The target must be a GuestsViewModel instance for the PrivateObject to bind.
-        return new 
-                GuestsViewModel_Accessor(new PrivateObject(target, m_privateType));
+        return new GuestsViewModel_Accessor(new PrivateObject(target, m_privateType));
     }
     
     /// <summary>
