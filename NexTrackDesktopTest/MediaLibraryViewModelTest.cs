@@ -85,8 +85,7 @@ namespace NexTrackDesktopTest
 
             // inject the mocked library
             ViewModelBase.Client = client.Object;
-            MediaLibraryViewModel_Accessor target = new MediaLibraryViewModel_Accessor();
-            return target;
+            return new MediaLibraryViewModel_Accessor();
         }
         
         /// <summary>
