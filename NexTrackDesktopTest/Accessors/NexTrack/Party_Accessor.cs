@@ -1,4 +1,4 @@
-// IParty_Accessor is in NexTrackNexTrackAccessor.cs.
+// IParty_Accessor is in InterfaceAccessors.cs.
 
 /// <summary>
 /// Shadows the type named "Party" in the NexTrackDesktop assembly, so every member below reaches

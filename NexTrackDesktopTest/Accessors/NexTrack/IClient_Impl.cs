@@ -1,4 +1,4 @@
-// IClient_Accessor, shared by IClient_Impl and Client_Accessor, is in NexTrackNexTrackAccessor.cs.
+// IClient_Accessor, shared by IClient_Impl and Client_Accessor, is in InterfaceAccessors.cs.
 
 namespace NexTrackDesktop.NexTrack {
     
