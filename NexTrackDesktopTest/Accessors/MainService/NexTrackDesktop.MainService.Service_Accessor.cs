@@ -50,19 +50,19 @@ namespace NexTrackDesktop.MainService {
             get {
                 // An empty type array selects the parameterless getter overload during reflection
                 // lookup.
-                Type[] tva = new Type[0];
-                object[] tvb = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Url", tva, tvb)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Url", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Url@1")]
             set {
                 // The type array must match the setter's single string parameter exactly, or the
                 // reflection lookup finds no member.
-                Type[] tva = new Type[1];
-                object[] tvb = new object[1];
-                tva[0] = typeof(string);
-                tvb[0] = value;
-                m_privateObject.Invoke("set_Url", tva, tvb);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Url", paramTypes, paramValues);
             }
         }
 
@@ -70,17 +70,17 @@ namespace NexTrackDesktop.MainService {
         public bool UseDefaultCredentials {
             [ShadowingAttribute("get_UseDefaultCredentials@0")]
             get {
-                Type[] tva = new Type[0];
-                object[] tvb = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_UseDefaultCredentials", tva, tvb)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_UseDefaultCredentials", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_UseDefaultCredentials@1")]
             set {
-                Type[] tva = new Type[1];
-                object[] tvb = new object[1];
-                tva[0] = typeof(bool);
-                tvb[0] = value;
-                m_privateObject.Invoke("set_UseDefaultCredentials", tva, tvb);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_UseDefaultCredentials", paramTypes, paramValues);
             }
         }
 
@@ -92,13 +92,13 @@ namespace NexTrackDesktop.MainService {
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_BeginHostSessionCompleted@1")]
         public void add_BeginHostSessionCompleted(BeginHostSessionCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The parameter type must be the exact delegate type of the event for the reflection
             // lookup to match the add_ method.
-            tva[0] = typeof(BeginHostSessionCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_BeginHostSessionCompleted", tva, tvb);
+            paramTypes[0] = typeof(BeginHostSessionCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_BeginHostSessionCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -108,211 +108,211 @@ namespace NexTrackDesktop.MainService {
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_BeginHostSessionCompleted@1")]
         public void remove_BeginHostSessionCompleted(BeginHostSessionCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(BeginHostSessionCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_BeginHostSessionCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(BeginHostSessionCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_BeginHostSessionCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_CreatePartyCompleted@1")]
         public void add_CreatePartyCompleted(CreatePartyCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(CreatePartyCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_CreatePartyCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(CreatePartyCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_CreatePartyCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_CreatePartyCompleted@1")]
         public void remove_CreatePartyCompleted(CreatePartyCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(CreatePartyCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_CreatePartyCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(CreatePartyCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_CreatePartyCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_AddSongCompleted@1")]
         public void add_AddSongCompleted(AddSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(AddSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_AddSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(AddSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_AddSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_AddSongCompleted@1")]
         public void remove_AddSongCompleted(AddSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(AddSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_AddSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(AddSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_AddSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_RemoveSongCompleted@1")]
         public void add_RemoveSongCompleted(RemoveSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(RemoveSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_RemoveSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(RemoveSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_RemoveSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_RemoveSongCompleted@1")]
         public void remove_RemoveSongCompleted(RemoveSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(RemoveSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_RemoveSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(RemoveSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_RemoveSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_UpdateNowPlayingCompleted@1")]
         public void add_UpdateNowPlayingCompleted(UpdateNowPlayingCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(UpdateNowPlayingCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_UpdateNowPlayingCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(UpdateNowPlayingCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_UpdateNowPlayingCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_UpdateNowPlayingCompleted@1")]
         public void remove_UpdateNowPlayingCompleted(UpdateNowPlayingCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(UpdateNowPlayingCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_UpdateNowPlayingCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(UpdateNowPlayingCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_UpdateNowPlayingCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_UpvoteSongCompleted@1")]
         public void add_UpvoteSongCompleted(UpvoteSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(UpvoteSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_UpvoteSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(UpvoteSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_UpvoteSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_UpvoteSongCompleted@1")]
         public void remove_UpvoteSongCompleted(UpvoteSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(UpvoteSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_UpvoteSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(UpvoteSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_UpvoteSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_DownvoteSongCompleted@1")]
         public void add_DownvoteSongCompleted(DownvoteSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(DownvoteSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_DownvoteSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(DownvoteSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_DownvoteSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_DownvoteSongCompleted@1")]
         public void remove_DownvoteSongCompleted(DownvoteSongCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(DownvoteSongCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_DownvoteSongCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(DownvoteSongCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_DownvoteSongCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_GetNowPlayingCompleted@1")]
         public void add_GetNowPlayingCompleted(GetNowPlayingCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetNowPlayingCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_GetNowPlayingCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetNowPlayingCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_GetNowPlayingCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_GetNowPlayingCompleted@1")]
         public void remove_GetNowPlayingCompleted(GetNowPlayingCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetNowPlayingCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_GetNowPlayingCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetNowPlayingCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_GetNowPlayingCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_GetQueueCompleted@1")]
         public void add_GetQueueCompleted(GetQueueCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetQueueCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_GetQueueCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetQueueCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_GetQueueCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_GetQueueCompleted@1")]
         public void remove_GetQueueCompleted(GetQueueCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetQueueCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_GetQueueCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetQueueCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_GetQueueCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_GetLastQueueChangeCompleted@1")]
         public void add_GetLastQueueChangeCompleted(GetLastQueueChangeCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetLastQueueChangeCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_GetLastQueueChangeCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetLastQueueChangeCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_GetLastQueueChangeCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_GetLastQueueChangeCompleted@1")]
         public void remove_GetLastQueueChangeCompleted(GetLastQueueChangeCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetLastQueueChangeCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_GetLastQueueChangeCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetLastQueueChangeCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_GetLastQueueChangeCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("add_GetAllSongsCompleted@1")]
         public void add_GetAllSongsCompleted(GetAllSongsCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetAllSongsCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("add_GetAllSongsCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetAllSongsCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_GetAllSongsCompleted", paramTypes, paramValues);
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
         [ShadowingAttribute("remove_GetAllSongsCompleted@1")]
         public void remove_GetAllSongsCompleted(GetAllSongsCompletedEventHandler value) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(GetAllSongsCompletedEventHandler);
-            tvb[0] = value;
-            m_privateObject.Invoke("remove_GetAllSongsCompleted", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(GetAllSongsCompletedEventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_GetAllSongsCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -321,11 +321,11 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("BeginHostSession@1")]
         public bool BeginHostSession(string facebookId) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = facebookId;
-            return ((bool)(m_privateObject.Invoke("BeginHostSession", tva, tvb)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = facebookId;
+            return ((bool)(m_privateObject.Invoke("BeginHostSession", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -335,11 +335,11 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("BeginHostSessionAsync@1")]
         public void BeginHostSessionAsync(string facebookId) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = facebookId;
-            m_privateObject.Invoke("BeginHostSessionAsync", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = facebookId;
+            m_privateObject.Invoke("BeginHostSessionAsync", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -348,20 +348,20 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("BeginHostSessionAsync@2")]
         public void BeginHostSessionAsync(string facebookId, object userState) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(object);
-            tvb[0] = facebookId;
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = facebookId;
             // If the caller passes another accessor as userState, it is replaced by its Target, so
             // the real client receives the underlying object rather than the wrapper. Null is
             // passed on as null, and any other object is passed through unchanged.
-            tvb[1] = ((userState != null) ? 
+            paramValues[1] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("BeginHostSessionAsync", tva, tvb);
+            m_privateObject.Invoke("BeginHostSessionAsync", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -371,63 +371,63 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("OnBeginHostSessionOperationCompleted@1")]
         public void OnBeginHostSessionOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnBeginHostSessionOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnBeginHostSessionOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
-        /// The order of tva and tvb must match the client's parameter order exactly. Two string
-        /// parameters followed by three int parameters make the lookup depend on position, so
-        /// swapping any two same-typed values would still bind but pass the wrong data.
+        /// The order of paramTypes and paramValues must match the client's parameter order exactly.
+        /// Two string parameters followed by three int parameters make the lookup depend on
+        /// position, so swapping any two same-typed values would still bind but pass the wrong data.
         /// </summary>
         [ShadowingAttribute("CreateParty@6")]
         public CreatePartyData CreateParty(string description, string accessCode, int accessLevel, int votesPerUser, int voteReplenish, bool allowsRequests) {
-            Type[] tva = new Type[6];
-            object[] tvb = new object[6];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(int);
-            tva[3] = typeof(int);
-            tva[4] = typeof(int);
-            tva[5] = typeof(bool);
-            tvb[0] = description;
-            tvb[1] = accessCode;
-            // Value-type arguments are boxed into the object array. The types in tva come from
-            // typeof and not from the boxed values, so the int overload is selected even when a
-            // value is zero.
-            tvb[2] = accessLevel;
-            tvb[3] = votesPerUser;
-            tvb[4] = voteReplenish;
-            tvb[5] = allowsRequests;
+            Type[] paramTypes = new Type[6];
+            object[] paramValues = new object[6];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(int);
+            paramTypes[3] = typeof(int);
+            paramTypes[4] = typeof(int);
+            paramTypes[5] = typeof(bool);
+            paramValues[0] = description;
+            paramValues[1] = accessCode;
+            // Value-type arguments are boxed into the object array. The types in paramTypes come
+            // from typeof and not from the boxed values, so the int overload is selected even when
+            // a value is zero.
+            paramValues[2] = accessLevel;
+            paramValues[3] = votesPerUser;
+            paramValues[4] = voteReplenish;
+            paramValues[5] = allowsRequests;
             // The result is cast straight to CreatePartyData. A null return passes through as
             // null, and a result of a different type throws InvalidCastException.
-            return ((CreatePartyData)(m_privateObject.Invoke("CreateParty", tva, tvb)));
+            return ((CreatePartyData)(m_privateObject.Invoke("CreateParty", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("CreatePartyAsync@6")]
         public void CreatePartyAsync(string description, string accessCode, int accessLevel, int votesPerUser, int voteReplenish, bool allowsRequests) {
-            Type[] tva = new Type[6];
-            object[] tvb = new object[6];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(int);
-            tva[3] = typeof(int);
-            tva[4] = typeof(int);
-            tva[5] = typeof(bool);
-            tvb[0] = description;
-            tvb[1] = accessCode;
-            tvb[2] = accessLevel;
-            tvb[3] = votesPerUser;
-            tvb[4] = voteReplenish;
-            tvb[5] = allowsRequests;
-            m_privateObject.Invoke("CreatePartyAsync", tva, tvb);
+            Type[] paramTypes = new Type[6];
+            object[] paramValues = new object[6];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(int);
+            paramTypes[3] = typeof(int);
+            paramTypes[4] = typeof(int);
+            paramTypes[5] = typeof(bool);
+            paramValues[0] = description;
+            paramValues[1] = accessCode;
+            paramValues[2] = accessLevel;
+            paramValues[3] = votesPerUser;
+            paramValues[4] = voteReplenish;
+            paramValues[5] = allowsRequests;
+            m_privateObject.Invoke("CreatePartyAsync", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -436,40 +436,40 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("CreatePartyAsync@7")]
         public void CreatePartyAsync(string description, string accessCode, int accessLevel, int votesPerUser, int voteReplenish, bool allowsRequests, object userState) {
-            Type[] tva = new Type[7];
-            object[] tvb = new object[7];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(int);
-            tva[3] = typeof(int);
-            tva[4] = typeof(int);
-            tva[5] = typeof(bool);
-            tva[6] = typeof(object);
-            tvb[0] = description;
-            tvb[1] = accessCode;
-            tvb[2] = accessLevel;
-            tvb[3] = votesPerUser;
-            tvb[4] = voteReplenish;
-            tvb[5] = allowsRequests;
-            tvb[6] = ((userState != null) ? 
+            Type[] paramTypes = new Type[7];
+            object[] paramValues = new object[7];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(int);
+            paramTypes[3] = typeof(int);
+            paramTypes[4] = typeof(int);
+            paramTypes[5] = typeof(bool);
+            paramTypes[6] = typeof(object);
+            paramValues[0] = description;
+            paramValues[1] = accessCode;
+            paramValues[2] = accessLevel;
+            paramValues[3] = votesPerUser;
+            paramValues[4] = voteReplenish;
+            paramValues[5] = allowsRequests;
+            paramValues[6] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("CreatePartyAsync", tva, tvb);
+            m_privateObject.Invoke("CreatePartyAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnCreatePartyOperationCompleted@1")]
         public void OnCreatePartyOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnCreatePartyOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnCreatePartyOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -478,66 +478,66 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("AddSong@4")]
         public string AddSong(string partyID, string artist, string album, string title) {
-            Type[] tva = new Type[4];
-            object[] tvb = new object[4];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(string);
-            tva[3] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = artist;
-            tvb[2] = album;
-            tvb[3] = title;
-            return ((string)(m_privateObject.Invoke("AddSong", tva, tvb)));
+            Type[] paramTypes = new Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(string);
+            paramTypes[3] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = artist;
+            paramValues[2] = album;
+            paramValues[3] = title;
+            return ((string)(m_privateObject.Invoke("AddSong", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("AddSongAsync@4")]
         public void AddSongAsync(string partyID, string artist, string album, string title) {
-            Type[] tva = new Type[4];
-            object[] tvb = new object[4];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(string);
-            tva[3] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = artist;
-            tvb[2] = album;
-            tvb[3] = title;
-            m_privateObject.Invoke("AddSongAsync", tva, tvb);
+            Type[] paramTypes = new Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(string);
+            paramTypes[3] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = artist;
+            paramValues[2] = album;
+            paramValues[3] = title;
+            m_privateObject.Invoke("AddSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("AddSongAsync@5")]
         public void AddSongAsync(string partyID, string artist, string album, string title, object userState) {
-            Type[] tva = new Type[5];
-            object[] tvb = new object[5];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(string);
-            tva[3] = typeof(string);
-            tva[4] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = artist;
-            tvb[2] = album;
-            tvb[3] = title;
-            tvb[4] = ((userState != null) ? 
+            Type[] paramTypes = new Type[5];
+            object[] paramValues = new object[5];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(string);
+            paramTypes[3] = typeof(string);
+            paramTypes[4] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = artist;
+            paramValues[2] = album;
+            paramValues[3] = title;
+            paramValues[4] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("AddSongAsync", tva, tvb);
+            m_privateObject.Invoke("AddSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnAddSongOperationCompleted@1")]
         public void OnAddSongOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnAddSongOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnAddSongOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -546,54 +546,54 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("RemoveSong@2")]
         public bool RemoveSong(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            return ((bool)(m_privateObject.Invoke("RemoveSong", tva, tvb)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            return ((bool)(m_privateObject.Invoke("RemoveSong", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("RemoveSongAsync@2")]
         public void RemoveSongAsync(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            m_privateObject.Invoke("RemoveSongAsync", tva, tvb);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            m_privateObject.Invoke("RemoveSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("RemoveSongAsync@3")]
         public void RemoveSongAsync(string partyID, string songID, object userState) {
-            Type[] tva = new Type[3];
-            object[] tvb = new object[3];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            tvb[2] = ((userState != null) ? 
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            paramValues[2] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("RemoveSongAsync", tva, tvb);
+            m_privateObject.Invoke("RemoveSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnRemoveSongOperationCompleted@1")]
         public void OnRemoveSongOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnRemoveSongOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnRemoveSongOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -601,54 +601,54 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("UpdateNowPlaying@2")]
         public bool UpdateNowPlaying(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            return ((bool)(m_privateObject.Invoke("UpdateNowPlaying", tva, tvb)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            return ((bool)(m_privateObject.Invoke("UpdateNowPlaying", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("UpdateNowPlayingAsync@2")]
         public void UpdateNowPlayingAsync(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            m_privateObject.Invoke("UpdateNowPlayingAsync", tva, tvb);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            m_privateObject.Invoke("UpdateNowPlayingAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("UpdateNowPlayingAsync@3")]
         public void UpdateNowPlayingAsync(string partyID, string songID, object userState) {
-            Type[] tva = new Type[3];
-            object[] tvb = new object[3];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            tvb[2] = ((userState != null) ? 
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            paramValues[2] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("UpdateNowPlayingAsync", tva, tvb);
+            m_privateObject.Invoke("UpdateNowPlayingAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnUpdateNowPlayingOperationCompleted@1")]
         public void OnUpdateNowPlayingOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnUpdateNowPlayingOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnUpdateNowPlayingOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -657,106 +657,106 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("UpvoteSong@2")]
         public bool UpvoteSong(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            return ((bool)(m_privateObject.Invoke("UpvoteSong", tva, tvb)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            return ((bool)(m_privateObject.Invoke("UpvoteSong", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("UpvoteSongAsync@2")]
         public void UpvoteSongAsync(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            m_privateObject.Invoke("UpvoteSongAsync", tva, tvb);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            m_privateObject.Invoke("UpvoteSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("UpvoteSongAsync@3")]
         public void UpvoteSongAsync(string partyID, string songID, object userState) {
-            Type[] tva = new Type[3];
-            object[] tvb = new object[3];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            tvb[2] = ((userState != null) ? 
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            paramValues[2] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("UpvoteSongAsync", tva, tvb);
+            m_privateObject.Invoke("UpvoteSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnUpvoteSongOperationCompleted@1")]
         public void OnUpvoteSongOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnUpvoteSongOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnUpvoteSongOperationCompleted", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("DownvoteSong@2")]
         public bool DownvoteSong(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            return ((bool)(m_privateObject.Invoke("DownvoteSong", tva, tvb)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            return ((bool)(m_privateObject.Invoke("DownvoteSong", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("DownvoteSongAsync@2")]
         public void DownvoteSongAsync(string partyID, string songID) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            m_privateObject.Invoke("DownvoteSongAsync", tva, tvb);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            m_privateObject.Invoke("DownvoteSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("DownvoteSongAsync@3")]
         public void DownvoteSongAsync(string partyID, string songID, object userState) {
-            Type[] tva = new Type[3];
-            object[] tvb = new object[3];
-            tva[0] = typeof(string);
-            tva[1] = typeof(string);
-            tva[2] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = songID;
-            tvb[2] = ((userState != null) ? 
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = songID;
+            paramValues[2] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("DownvoteSongAsync", tva, tvb);
+            m_privateObject.Invoke("DownvoteSongAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnDownvoteSongOperationCompleted@1")]
         public void OnDownvoteSongOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnDownvoteSongOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnDownvoteSongOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -764,191 +764,191 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("GetNowPlaying@1")]
         public SongData GetNowPlaying(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
-            return ((SongData)(m_privateObject.Invoke("GetNowPlaying", tva, tvb)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
+            return ((SongData)(m_privateObject.Invoke("GetNowPlaying", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("GetNowPlayingAsync@1")]
         public void GetNowPlayingAsync(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
-            m_privateObject.Invoke("GetNowPlayingAsync", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
+            m_privateObject.Invoke("GetNowPlayingAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetNowPlayingAsync@2")]
         public void GetNowPlayingAsync(string partyID, object userState) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = ((userState != null) ? 
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("GetNowPlayingAsync", tva, tvb);
+            m_privateObject.Invoke("GetNowPlayingAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnGetNowPlayingOperationCompleted@1")]
         public void OnGetNowPlayingOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnGetNowPlayingOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnGetNowPlayingOperationCompleted", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetQueue@1")]
         public QueueData[] GetQueue(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
             // An array cast. It works only if the client returns exactly QueueData[]. A null
             // result stays null, so callers must handle null as well as an empty array.
-            return ((QueueData[])(m_privateObject.Invoke("GetQueue", tva, tvb)));
+            return ((QueueData[])(m_privateObject.Invoke("GetQueue", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("GetQueueAsync@1")]
         public void GetQueueAsync(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
-            m_privateObject.Invoke("GetQueueAsync", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
+            m_privateObject.Invoke("GetQueueAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetQueueAsync@2")]
         public void GetQueueAsync(string partyID, object userState) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = ((userState != null) ? 
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("GetQueueAsync", tva, tvb);
+            m_privateObject.Invoke("GetQueueAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnGetQueueOperationCompleted@1")]
         public void OnGetQueueOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnGetQueueOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnGetQueueOperationCompleted", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetLastQueueChange@1")]
         public System.DateTime GetLastQueueChange(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
             // Unboxing to DateTime throws if the reflected call returns null, because a value type
             // cannot take null.
-            return ((System.DateTime)(m_privateObject.Invoke("GetLastQueueChange", tva, tvb)));
+            return ((System.DateTime)(m_privateObject.Invoke("GetLastQueueChange", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("GetLastQueueChangeAsync@1")]
         public void GetLastQueueChangeAsync(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
-            m_privateObject.Invoke("GetLastQueueChangeAsync", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
+            m_privateObject.Invoke("GetLastQueueChangeAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetLastQueueChangeAsync@2")]
         public void GetLastQueueChangeAsync(string partyID, object userState) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = ((userState != null) ? 
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("GetLastQueueChangeAsync", tva, tvb);
+            m_privateObject.Invoke("GetLastQueueChangeAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnGetLastQueueChangeOperationCompleted@1")]
         public void OnGetLastQueueChangeOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnGetLastQueueChangeOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnGetLastQueueChangeOperationCompleted", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetAllSongs@1")]
         public SongData[] GetAllSongs(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
             // Same array cast rule as GetQueue, applied to SongData[].
-            return ((SongData[])(m_privateObject.Invoke("GetAllSongs", tva, tvb)));
+            return ((SongData[])(m_privateObject.Invoke("GetAllSongs", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("GetAllSongsAsync@1")]
         public void GetAllSongsAsync(string partyID) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = partyID;
-            m_privateObject.Invoke("GetAllSongsAsync", tva, tvb);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = partyID;
+            m_privateObject.Invoke("GetAllSongsAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("GetAllSongsAsync@2")]
         public void GetAllSongsAsync(string partyID, object userState) {
-            Type[] tva = new Type[2];
-            object[] tvb = new object[2];
-            tva[0] = typeof(string);
-            tva[1] = typeof(object);
-            tvb[0] = partyID;
-            tvb[1] = ((userState != null) ? 
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = partyID;
+            paramValues[1] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("GetAllSongsAsync", tva, tvb);
+            m_privateObject.Invoke("GetAllSongsAsync", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("OnGetAllSongsOperationCompleted@1")]
         public void OnGetAllSongsOperationCompleted(object arg) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((arg != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((arg != null) ? 
                     (((arg is BaseShadow) ? 
                         (((BaseShadow)(arg)).Target) : 
                         arg)) : 
                     null);
-            m_privateObject.Invoke("OnGetAllSongsOperationCompleted", tva, tvb);
+            m_privateObject.Invoke("OnGetAllSongsOperationCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -957,15 +957,15 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("CancelAsync@1")]
         public void CancelAsync(object userState) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(object);
-            tvb[0] = ((userState != null) ? 
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(object);
+            paramValues[0] = ((userState != null) ? 
                     (((userState is BaseShadow) ? 
                         (((BaseShadow)(userState)).Target) : 
                         userState)) : 
                     null);
-            m_privateObject.Invoke("CancelAsync", tva, tvb);
+            m_privateObject.Invoke("CancelAsync", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -973,11 +973,11 @@ namespace NexTrackDesktop.MainService {
         /// </summary>
         [ShadowingAttribute("IsLocalFileSystemWebService@1")]
         public bool IsLocalFileSystemWebService(string url) {
-            Type[] tva = new Type[1];
-            object[] tvb = new object[1];
-            tva[0] = typeof(string);
-            tvb[0] = url;
-            return ((bool)(m_privateObject.Invoke("IsLocalFileSystemWebService", tva, tvb)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = url;
+            return ((bool)(m_privateObject.Invoke("IsLocalFileSystemWebService", paramTypes, paramValues)));
         }
 
         /// <summary>
