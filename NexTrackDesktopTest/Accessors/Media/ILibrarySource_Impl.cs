@@ -43,9 +43,9 @@ namespace NexTrackDesktop.Media
         [ShadowingAttribute("Load@0")]
         public virtual System.Collections.Generic.IEnumerable<Song> Load()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.Generic.IEnumerable<Song>)(m_privateObject.Invoke("Load", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Collections.Generic.IEnumerable<Song>)(m_privateObject.Invoke("Load", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -55,11 +55,11 @@ namespace NexTrackDesktop.Media
         [ShadowingAttribute("Save@1")]
         public virtual void Save(System.Collections.Generic.IEnumerable<Song> songs)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.Generic.IEnumerable<Song>);
-            b[0] = songs;
-            m_privateObject.Invoke("Save", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IEnumerable<Song>);
+            paramValues[0] = songs;
+            m_privateObject.Invoke("Save", paramTypes, paramValues);
         }
     }
 }

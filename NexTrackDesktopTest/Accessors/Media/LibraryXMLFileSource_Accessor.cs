@@ -44,21 +44,21 @@ namespace NexTrackDesktop.Media
         [ShadowingAttribute("Load@0")]
         public System.Collections.Generic.IEnumerable<Song> Load()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The result is cast to IEnumerable<Song>; if the source returns a lazy sequence,
             // reading it happens only when the test enumerates it.
-            return ((System.Collections.Generic.IEnumerable<Song>)(m_privateObject.Invoke("Load", a, b)));
+            return ((System.Collections.Generic.IEnumerable<Song>)(m_privateObject.Invoke("Load", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Save@1")]
         public void Save(System.Collections.Generic.IEnumerable<Song> songs)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Collections.Generic.IEnumerable<Song>);
-            b[0] = songs;
-            m_privateObject.Invoke("Save", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IEnumerable<Song>);
+            paramValues[0] = songs;
+            m_privateObject.Invoke("Save", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -71,18 +71,18 @@ namespace NexTrackDesktop.Media
             [ShadowingAttribute("get_FileSource@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_FileSource", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_FileSource", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_FileSource@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_FileSource", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_FileSource", paramTypes, paramValues);
             }
         }
     }

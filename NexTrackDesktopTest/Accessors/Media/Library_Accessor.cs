@@ -51,20 +51,20 @@ namespace NexTrackDesktop.Media
             [ShadowingAttribute("get_Items@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Collections.ObjectModel.ReadOnlyCollection<Song>)(m_privateObject.Invoke("get_Items", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Collections.ObjectModel.ReadOnlyCollection<Song>)(m_privateObject.Invoke("get_Items", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("AddFile@1")]
         public virtual void AddFile(System.Uri uri)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Uri);
-            b[0] = uri;
-            m_privateObject.Invoke("AddFile", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Uri);
+            paramValues[0] = uri;
+            m_privateObject.Invoke("AddFile", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -74,19 +74,19 @@ namespace NexTrackDesktop.Media
         [ShadowingAttribute("addFolderRecursive@1")]
         public virtual void addFolderRecursive(string path)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = path;
-            m_privateObject.Invoke("addFolderRecursive", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = path;
+            m_privateObject.Invoke("addFolderRecursive", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("SaveLibrary@0")]
         public virtual void SaveLibrary()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("SaveLibrary", a, b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("SaveLibrary", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -98,66 +98,66 @@ namespace NexTrackDesktop.Media
         [System.Runtime.CompilerServices.SpecialName()]
         public void add_SongAdded(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("add_SongAdded", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_SongAdded", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("remove_SongAdded@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public void remove_SongAdded(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("remove_SongAdded", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_SongAdded", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("add_SongChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public void add_SongChanged(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("add_SongChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_SongChanged", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("remove_SongChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public void remove_SongChanged(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("remove_SongChanged", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_SongChanged", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("add_SongRemoved@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public void add_SongRemoved(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("add_SongRemoved", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_SongRemoved", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("remove_SongRemoved@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public void remove_SongRemoved(System.Action<Song> value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Action<Song>);
-            b[0] = value;
-            m_privateObject.Invoke("remove_SongRemoved", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Action<Song>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_SongRemoved", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -170,18 +170,18 @@ namespace NexTrackDesktop.Media
             [ShadowingAttribute("get_Tagger@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((NexTrackDesktop.Media.ITagger)(m_privateObject.Invoke("get_Tagger", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((NexTrackDesktop.Media.ITagger)(m_privateObject.Invoke("get_Tagger", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Tagger@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(NexTrackDesktop.Media.ITagger);
-                b[0] = value;
-                m_privateObject.Invoke("set_Tagger", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(NexTrackDesktop.Media.ITagger);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Tagger", paramTypes, paramValues);
             }
         }
         
@@ -194,18 +194,18 @@ namespace NexTrackDesktop.Media
             [ShadowingAttribute("get_LibrarySource@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((NexTrackDesktop.Media.ILibrarySource)(m_privateObject.Invoke("get_LibrarySource", a, b)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((NexTrackDesktop.Media.ILibrarySource)(m_privateObject.Invoke("get_LibrarySource", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_LibrarySource@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(NexTrackDesktop.Media.ILibrarySource);
-                b[0] = value;
-                m_privateObject.Invoke("set_LibrarySource", a, b);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(NexTrackDesktop.Media.ILibrarySource);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_LibrarySource", paramTypes, paramValues);
             }
         }
         
@@ -217,18 +217,18 @@ namespace NexTrackDesktop.Media
                 // If the field type were itself a shadow class the raw value would be wrapped via
                 // its static AttachShadow; List<Song> never derives from BaseShadow, so the raw
                 // list is returned.
-                object a = m_privateObject.GetField("_library");
-                Type b = typeof(System.Collections.Generic.List<Song>);
-                if (b.IsSubclassOf(typeof(BaseShadow)))
+                object field = m_privateObject.GetField("_library");
+                Type fieldType = typeof(System.Collections.Generic.List<Song>);
+                if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
-                    object[] c = new object[1];
-                    c[0] = a;
-                    a = d.Invoke(null, c);
+                    System.Reflection.MethodInfo attachShadow = fieldType.GetMethod("AttachShadow");
+                    object[] args = new object[1];
+                    args[0] = field;
+                    field = attachShadow.Invoke(null, args);
                 }
                 // The returned list is the library's own instance, so tests that change it change
                 // the library state directly.
-                return ((System.Collections.Generic.List<Song>)(a));
+                return ((System.Collections.Generic.List<Song>)(field));
             }
             set
             {
@@ -245,16 +245,16 @@ namespace NexTrackDesktop.Media
         {
             get
             {
-                object a = m_privateObject.GetField("_fileUris");
-                Type b = typeof(System.Collections.Generic.HashSet<System.Uri>);
-                if (b.IsSubclassOf(typeof(BaseShadow)))
+                object field = m_privateObject.GetField("_fileUris");
+                Type fieldType = typeof(System.Collections.Generic.HashSet<System.Uri>);
+                if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    System.Reflection.MethodInfo d = b.GetMethod("AttachShadow");
-                    object[] c = new object[1];
-                    c[0] = a;
-                    a = d.Invoke(null, c);
+                    System.Reflection.MethodInfo attachShadow = fieldType.GetMethod("AttachShadow");
+                    object[] args = new object[1];
+                    args[0] = field;
+                    field = attachShadow.Invoke(null, args);
                 }
-                return ((System.Collections.Generic.HashSet<System.Uri>)(a));
+                return ((System.Collections.Generic.HashSet<System.Uri>)(field));
             }
             set
             {

@@ -47,9 +47,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AccessCode@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_AccessCode", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((string)(this.m_privateObject.Invoke("get_AccessCode", paramTypes, paramValues)));
         }
     }
     
@@ -59,9 +59,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Description", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((string)(this.m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
         }
     }
     
@@ -71,9 +71,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("EndParty@0")]
     public virtual void EndParty()
     {
-        System.Type[] a = new System.Type[0];
-        object[] b = new object[0];
-        this.m_privateObject.Invoke("EndParty", a, b);
+        System.Type[] paramTypes = new System.Type[0];
+        object[] paramValues = new object[0];
+        this.m_privateObject.Invoke("EndParty", paramTypes, paramValues);
     }
     
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("PartyID")]
@@ -82,9 +82,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_PartyID@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_PartyID", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((string)(this.m_privateObject.Invoke("get_PartyID", paramTypes, paramValues)));
         }
     }
     
@@ -94,9 +94,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Playlist@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((NexTrackDesktop.Media.IPlaylist)(this.m_privateObject.Invoke("get_Playlist", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((NexTrackDesktop.Media.IPlaylist)(this.m_privateObject.Invoke("get_Playlist", paramTypes, paramValues)));
         }
     }
     
@@ -110,9 +110,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Queue@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((NexTrackDesktop.Media.Queue)(this.m_privateObject.Invoke("get_Queue", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((NexTrackDesktop.Media.Queue)(this.m_privateObject.Invoke("get_Queue", paramTypes, paramValues)));
         }
     }
     
@@ -122,9 +122,9 @@ public class IParty_Impl : BaseShadow, IParty_Accessor
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Settings@0")]
         get
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((Settings)(this.m_privateObject.Invoke("get_Settings", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((Settings)(this.m_privateObject.Invoke("get_Settings", paramTypes, paramValues)));
         }
     }
 }

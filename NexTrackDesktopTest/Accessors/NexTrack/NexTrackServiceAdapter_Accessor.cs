@@ -53,66 +53,66 @@ namespace NexTrackDesktop.NexTrack
         {
             // The type array selects the overload by exact parameter types, so its order and types
             // must match the shadowed signature.
-            Type[] a = new Type[4];
-            object[] b = new object[4];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            a[2] = typeof(int);
-            a[3] = typeof(int);
-            b[0] = description;
-            b[1] = access_code;
+            Type[] paramTypes = new Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramTypes[2] = typeof(int);
+            paramTypes[3] = typeof(int);
+            paramValues[0] = description;
+            paramValues[1] = access_code;
             // Value-type arguments are boxed because Invoke takes an object array.
-            b[2] = ((object)(voteLimit));
-            b[3] = ((object)(voteReplen));
+            paramValues[2] = ((object)(voteLimit));
+            paramValues[3] = ((object)(voteReplen));
             // The cast assumes the target returns a string; any other return type throws
             // InvalidCastException here, not inside the adapter.
-            return ((string)(m_privateObject.Invoke("CreateParty", a, b)));
+            return ((string)(m_privateObject.Invoke("CreateParty", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("AddSong@1")]
         public override void AddSong(Song song)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Song);
-            b[0] = song;
-            m_privateObject.Invoke("AddSong", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Song);
+            paramValues[0] = song;
+            m_privateObject.Invoke("AddSong", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("GetNowPlaying@0")]
         public override Song GetNowPlaying()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((Song)(m_privateObject.Invoke("GetNowPlaying", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((Song)(m_privateObject.Invoke("GetNowPlaying", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetQueue@0")]
         public override List<QueueItem> GetQueue()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((List<QueueItem>)(m_privateObject.Invoke("GetQueue", a, b)));
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            return ((List<QueueItem>)(m_privateObject.Invoke("GetQueue", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("RemoveSong@1")]
         public override void RemoveSong(Song song)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Song);
-            b[0] = song;
-            m_privateObject.Invoke("RemoveSong", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Song);
+            paramValues[0] = song;
+            m_privateObject.Invoke("RemoveSong", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("UpdateNowPlaying@1")]
         public override void UpdateNowPlaying(Song song)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Song);
-            b[0] = song;
-            m_privateObject.Invoke("UpdateNowPlaying", a, b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Song);
+            paramValues[0] = song;
+            m_privateObject.Invoke("UpdateNowPlaying", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -121,9 +121,9 @@ namespace NexTrackDesktop.NexTrack
         [ShadowingAttribute("RequireParty@0")]
         public void RequireParty()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("RequireParty", a, b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("RequireParty", paramTypes, paramValues);
         }
         
         /// <summary>
