@@ -105,14 +105,14 @@ namespace NexTrackDesktop.Media
         {
             get
             {
-                object field = ((object)(this.m_privateObject.GetField("AlbumArtUriCache")));
+                object field = this.m_privateObject.GetField("AlbumArtUriCache");
                 Type fieldType = typeof(System.Collections.Generic.Dictionary<string, System.Uri>);
                 // Dictionary is not a BaseShadow, so this branch never runs and the field is
                 // returned as it is.
                 if (fieldType.IsSubclassOf(typeof(BaseShadow))) {
                     System.Reflection.MethodInfo attachShadow = fieldType.GetMethod("AttachShadow");
-                    field = ((object)(attachShadow.Invoke(null, new object[] {
-                                field})));
+                    field = attachShadow.Invoke(null, new object[] {
+                                field});
                 }
                 return ((System.Collections.Generic.Dictionary<string, System.Uri>)(field));
             }

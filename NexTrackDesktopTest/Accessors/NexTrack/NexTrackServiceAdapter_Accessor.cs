@@ -62,8 +62,8 @@ namespace NexTrackDesktop.NexTrack
             paramValues[0] = description;
             paramValues[1] = access_code;
             // Value-type arguments are boxed because Invoke takes an object array.
-            paramValues[2] = ((object)(voteLimit));
-            paramValues[3] = ((object)(voteReplen));
+            paramValues[2] = voteLimit;
+            paramValues[3] = voteReplen;
             // The cast assumes the target returns a string; any other return type throws
             // InvalidCastException here, not inside the adapter.
             return ((string)(m_privateObject.Invoke("CreateParty", paramTypes, paramValues)));
