@@ -12,8 +12,9 @@ namespace NexTrackDesktop.NexTrack {
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static IClient_Impl() {
-            // The namespace-qualified name is needed here, while "Party" above is resolved without
-            // a namespace. Both have to match how the types are named in the assembly.
+            // The namespace-qualified name is needed here, while "Party" in Party_Accessor is
+            // resolved without a namespace. Both have to match how the types are named in the
+            // assembly.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("NexTrackDesktop, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "NexTrackDesktop.NexTrack.IClient");
         }
         

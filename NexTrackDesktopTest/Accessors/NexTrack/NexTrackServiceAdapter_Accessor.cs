@@ -127,11 +127,10 @@ namespace NexTrackDesktop.NexTrack
         }
         
         /// <summary>
-        /// Declared new because the base accessor also exposes a mainservice; reads and writes go
-        /// to the field on this type's PrivateObject.
+        /// Reads and writes go to the field on this type's PrivateObject.
         /// </summary>
         [ShadowingAttribute("mainservice")]
-        public new NexTrackDesktop.MainService.Service mainservice
+        public NexTrackDesktop.MainService.Service mainservice
         {
             get
             {
@@ -148,7 +147,7 @@ namespace NexTrackDesktop.NexTrack
         /// created.
         /// </summary>
         [ShadowingAttribute("PartyID")]
-        public new string PartyID
+        public string PartyID
         {
             get
             {
