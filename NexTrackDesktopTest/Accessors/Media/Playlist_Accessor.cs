@@ -192,19 +192,19 @@ namespace NexTrackDesktop.Media
         {
             get
             {
-                object construct = m_privateObject.GetField("_playlist");
+                object field = m_privateObject.GetField("_playlist");
                 Type castTarget = typeof(System.Collections.Generic.List<Song>);
                 // List<Song> never derives from BaseShadow, so this branch never runs and the real
                 // list is returned.
                 if (castTarget.IsSubclassOf(typeof(BaseShadow))) {
                     System.Reflection.MethodInfo attachShadow = castTarget.GetMethod("AttachShadow");
                     object[] paramArray = new object[1];
-                    paramArray[0] = construct;
-                    construct = attachShadow.Invoke(null, paramArray);
+                    paramArray[0] = field;
+                    field = attachShadow.Invoke(null, paramArray);
                 }
                 // This is the live backing list; changing it changes the playlist without raising
                 // PlaylistChanged.
-                return ((System.Collections.Generic.List<Song>)(construct));
+                return ((System.Collections.Generic.List<Song>)(field));
             }
             set
             {
