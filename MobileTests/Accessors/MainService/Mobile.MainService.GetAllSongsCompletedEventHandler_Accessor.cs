@@ -49,7 +49,7 @@ namespace Mobile.MainService
             object[] b = new object[2];
             a[0] = typeof(object);
             a[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
-            b[0] = ((object)(sender));
+            b[0] = sender;
             b[1] = e;
             m_privateObject.Invoke("Invoke", a, b);
         }
@@ -66,10 +66,10 @@ namespace Mobile.MainService
             a[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
             a[2] = typeof(AsyncCallback);
             a[3] = typeof(object);
-            b[0] = ((object)(sender));
+            b[0] = sender;
             b[1] = e;
             b[2] = callback;
-            b[3] = ((object)(@object));
+            b[3] = @object;
             return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", a, b)));
         }
         

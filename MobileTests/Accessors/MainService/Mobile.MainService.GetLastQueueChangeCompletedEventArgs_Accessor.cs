@@ -65,16 +65,11 @@ namespace Mobile.MainService
         {
             get
             {
-                object a = m_privateObject.GetField("results");
-                if ((a == null))
-                {
-                    a = ((System.Object[])(a));
-                }
-                return ((System.Object[])(a));
+                return ((System.Object[])(m_privateObject.GetField("results")));
             }
             set
             {
-                m_privateObject.SetField("results", ((object)(value)));
+                m_privateObject.SetField("results", value);
             }
         }
     }

@@ -57,7 +57,7 @@ namespace Mobile.MainService
             object[] b = new object[2];
             a[0] = typeof(object);
             a[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
-            b[0] = ((object)(sender));
+            b[0] = sender;
             b[1] = e;
             m_privateObject.Invoke("Invoke", a, b);
         }
@@ -75,10 +75,10 @@ namespace Mobile.MainService
             a[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
             a[2] = typeof(AsyncCallback);
             a[3] = typeof(object);
-            b[0] = ((object)(sender));
+            b[0] = sender;
             b[1] = e;
             b[2] = callback;
-            b[3] = ((object)(@object));
+            b[3] = @object;
             // The result is cast to IAsyncResult. A tests must pass it back to EndInvoke to finish
             // the call.
             return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", a, b)));
