@@ -133,7 +133,7 @@ namespace Mobile.Tests
             var target = new AdminUIController();
             ActionResult expected = new PartialViewResult();
             ActionResult actual;
-            string expectedPartyID = "3cb6356f-0a68-42b4-a60a-0c541cacca66"; //A partyID created by the seed method
+            string expectedPartyID = TestParty.ID; //A partyID created by the seed method
             TestParty.Join(expectedPartyID, target);
 
             // SkipSong takes no party argument, so the expected ID is the party the session
