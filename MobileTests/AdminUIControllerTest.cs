@@ -53,7 +53,7 @@ namespace Mobile.Tests
         public void AddSongTest()
         {
             var target = new AdminUIController();
-            var GuestUIController = new GuestUIController();
+            var guestUIController = new GuestUIController();
             TestParty.Join(TestParty.ID, target);
             string partyCode = "123";
             ViewResult expected = new ViewResult();
@@ -62,7 +62,7 @@ namespace Mobile.Tests
             string sCode="";
             // GetPartyID is only checked for a non-null return, so any non-null string (including
             // an empty one) passes as a valid party.
-            sCode = GuestUIController.GetPartyID(partyCode);
+            sCode = guestUIController.GetPartyID(partyCode);
             Assert.IsNotNull(sCode, "Exception thrown in GetPartyID.  Wrong AccessCode.");
             // The direct cast throws InvalidCastException rather than failing the type assertion
             // below if AddSong returns another ActionResult kind.
