@@ -44,9 +44,9 @@ namespace Mobile.Controllers
         [ShadowingAttribute("Index@0")]
         public System.Web.Mvc.ActionResult Index()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("Index", a, b)));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("Index", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -56,11 +56,11 @@ namespace Mobile.Controllers
         [ShadowingAttribute("AvailableParties@1")]
         public System.Web.Mvc.ActionResult AvailableParties(System.Web.Mvc.FormCollection collection)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Web.Mvc.FormCollection);
-            b[0] = collection;
-            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("AvailableParties", a, b)));
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Web.Mvc.FormCollection);
+            paramValues[0] = collection;
+            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("AvailableParties", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -70,11 +70,11 @@ namespace Mobile.Controllers
         [ShadowingAttribute("AvailablePartiesAdmin@1")]
         public System.Web.Mvc.ActionResult AvailablePartiesAdmin(System.Web.Mvc.FormCollection collection)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Web.Mvc.FormCollection);
-            b[0] = collection;
-            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("AvailablePartiesAdmin", a, b)));
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Web.Mvc.FormCollection);
+            paramValues[0] = collection;
+            return ((System.Web.Mvc.ActionResult)(m_privateObject.Invoke("AvailablePartiesAdmin", paramTypes, paramValues)));
         }
     }
 }

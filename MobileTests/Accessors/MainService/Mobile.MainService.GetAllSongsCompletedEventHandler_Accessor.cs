@@ -45,13 +45,13 @@ namespace Mobile.MainService
         {
             // The exact parameter types select the overload, in the order sender then
             // GetAllSongsCompletedEventArgs.
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
-            b[0] = sender;
-            b[1] = e;
-            m_privateObject.Invoke("Invoke", a, b);
+            System.Type[] paramTypes = new System.Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
+            paramValues[0] = sender;
+            paramValues[1] = e;
+            m_privateObject.Invoke("Invoke", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -60,17 +60,17 @@ namespace Mobile.MainService
         [ShadowingAttribute("BeginInvoke@4")]
         public virtual IAsyncResult BeginInvoke(object sender, global::Mobile.MainService.GetAllSongsCompletedEventArgs e, AsyncCallback callback, object @object)
         {
-            System.Type[] a = new System.Type[4];
-            object[] b = new object[4];
-            a[0] = typeof(object);
-            a[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
-            a[2] = typeof(AsyncCallback);
-            a[3] = typeof(object);
-            b[0] = sender;
-            b[1] = e;
-            b[2] = callback;
-            b[3] = @object;
-            return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", a, b)));
+            System.Type[] paramTypes = new System.Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(global::Mobile.MainService.GetAllSongsCompletedEventArgs);
+            paramTypes[2] = typeof(AsyncCallback);
+            paramTypes[3] = typeof(object);
+            paramValues[0] = sender;
+            paramValues[1] = e;
+            paramValues[2] = callback;
+            paramValues[3] = @object;
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -79,11 +79,11 @@ namespace Mobile.MainService
         [ShadowingAttribute("EndInvoke@1")]
         public virtual void EndInvoke(IAsyncResult result)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IAsyncResult);
-            b[0] = result;
-            m_privateObject.Invoke("EndInvoke", a, b);
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IAsyncResult);
+            paramValues[0] = result;
+            m_privateObject.Invoke("EndInvoke", paramTypes, paramValues);
         }
     }
 }

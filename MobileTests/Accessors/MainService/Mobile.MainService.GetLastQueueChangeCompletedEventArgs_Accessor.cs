@@ -49,11 +49,11 @@ namespace Mobile.MainService
             [ShadowingAttribute("get_Result@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxes to DateTime. If the underlying getter returns null or another type, the
                 // unboxing throws instead of returning a default.
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_Result", a, b)));
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_Result", paramTypes, paramValues)));
             }
         }
         

@@ -51,11 +51,11 @@ namespace Mobile.MainService
             [ShadowingAttribute("get_Result@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // The cast expects a single SongData. An object of any other type stored in the
                 // results array makes this cast throw.
-                return ((global::Mobile.MainService.SongData)(m_privateObject.Invoke("get_Result", a, b)));
+                return ((global::Mobile.MainService.SongData)(m_privateObject.Invoke("get_Result", paramTypes, paramValues)));
             }
         }
         

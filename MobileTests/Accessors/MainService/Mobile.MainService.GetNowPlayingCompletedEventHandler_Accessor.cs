@@ -53,13 +53,13 @@ namespace Mobile.MainService
         {
             // The type array picks the overload by exact parameter types. Its order must follow
             // the declared signature: sender first, then the event args.
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
-            b[0] = sender;
-            b[1] = e;
-            m_privateObject.Invoke("Invoke", a, b);
+            System.Type[] paramTypes = new System.Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
+            paramValues[0] = sender;
+            paramValues[1] = e;
+            m_privateObject.Invoke("Invoke", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -69,19 +69,19 @@ namespace Mobile.MainService
         [ShadowingAttribute("BeginInvoke@4")]
         public virtual IAsyncResult BeginInvoke(object sender, global::Mobile.MainService.GetNowPlayingCompletedEventArgs e, AsyncCallback callback, object @object)
         {
-            System.Type[] a = new System.Type[4];
-            object[] b = new object[4];
-            a[0] = typeof(object);
-            a[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
-            a[2] = typeof(AsyncCallback);
-            a[3] = typeof(object);
-            b[0] = sender;
-            b[1] = e;
-            b[2] = callback;
-            b[3] = @object;
+            System.Type[] paramTypes = new System.Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(global::Mobile.MainService.GetNowPlayingCompletedEventArgs);
+            paramTypes[2] = typeof(AsyncCallback);
+            paramTypes[3] = typeof(object);
+            paramValues[0] = sender;
+            paramValues[1] = e;
+            paramValues[2] = callback;
+            paramValues[3] = @object;
             // The result is cast to IAsyncResult. A tests must pass it back to EndInvoke to finish
             // the call.
-            return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", a, b)));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginInvoke", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -91,11 +91,11 @@ namespace Mobile.MainService
         [ShadowingAttribute("EndInvoke@1")]
         public virtual void EndInvoke(IAsyncResult result)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IAsyncResult);
-            b[0] = result;
-            m_privateObject.Invoke("EndInvoke", a, b);
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IAsyncResult);
+            paramValues[0] = result;
+            m_privateObject.Invoke("EndInvoke", paramTypes, paramValues);
         }
     }
 }
