@@ -166,17 +166,17 @@ namespace NexTrackDesktop.ViewModels
         {
             get
             {
-                object construct = m_privateObject.GetField("_canExecuteFunction");
+                object field = m_privateObject.GetField("_canExecuteFunction");
                 Type castTarget = typeof(Func<bool>);
                 // Func<bool> is never a BaseShadow subclass, so this branch never runs and the
                 // field value is returned as is.
                 if (castTarget.IsSubclassOf(typeof(BaseShadow))) {
                     System.Reflection.MethodInfo attachShadow = castTarget.GetMethod("AttachShadow");
                     object[] paramArray = new object[1];
-                    paramArray[0] = construct;
-                    construct = attachShadow.Invoke(null, paramArray);
+                    paramArray[0] = field;
+                    field = attachShadow.Invoke(null, paramArray);
                 }
-                return ((System.Func<System.Boolean>)(construct));
+                return ((System.Func<System.Boolean>)(field));
             }
             set
             {
