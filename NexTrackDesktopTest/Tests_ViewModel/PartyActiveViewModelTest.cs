@@ -51,11 +51,11 @@ namespace NexTrackDesktopTest.Tests_ViewModel
         }
 
         /// <summary>
-        ///A test for Queue_QueueChanged
+        ///A test for Queue_QueueUpdated
         ///</summary>
         [TestMethod()]
         [TestCategory("WPF")]
-        public void PartyActiveViewModelQueue_QueueChanged()
+        public void PartyActiveViewModelQueue_QueueUpdated()
         {
             Song low = new Song { Title = "Low" }, high = new Song { Title = "High" };
             Mock<Queue> queue = new Mock<Queue>();
