@@ -17,6 +17,8 @@ public class Service : WebService
 {
     private const string SongColumns = "SongID, Artist, Album, Title";
 
+    private static bool _schemaApplied;
+
     /// <summary>
     /// The Facebook login that would vouch for a host was withdrawn, so no host session is begun.
     /// </summary>
@@ -117,16 +119,20 @@ public class Service : WebService
     }
 
     /// <summary>
-    /// Opens the database named by the DatabasePath setting and applies Schema.sql beside it.
+    /// Opens the database named by the DatabasePath setting; the first open applies Schema.sql beside it.
     /// </summary>
     private static SqliteConnection Open()
     {
         string path = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabasePath"]));
         SqliteConnection connection = new SqliteConnection("Data Source=" + path + ";Version=3;Default Timeout=30");
         connection.Open();
-        using (SqliteCommand command = new SqliteCommand(File.ReadAllText(Path.Combine(Path.GetDirectoryName(path), "Schema.sql")), connection))
+        if (!_schemaApplied)
         {
-            command.ExecuteNonQuery();
+            using (SqliteCommand command = new SqliteCommand(File.ReadAllText(Path.Combine(Path.GetDirectoryName(path), "Schema.sql")), connection))
+            {
+                command.ExecuteNonQuery();
+            }
+            _schemaApplied = true;
         }
         return connection;
     }
