@@ -39,7 +39,11 @@ namespace NexTrackDesktop.ViewModels
                     if (file.Exists && file.Length > 0)
                         CachedThumbSource = local;
                     else
+                    {
+                        // Once for each view model, however often a song is set before the download ends.
+                        Client.ThumbnailCache.DownloadComplete -= ThumbnailCache_DownloadComplete;
                         Client.ThumbnailCache.DownloadComplete += ThumbnailCache_DownloadComplete;
+                    }
                 }
             }
         }
